@@ -17,8 +17,8 @@ namespace SelraNix
         {
             var specialServerFolderPath =
                 System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
-            string XmlFile = System.IO.Path.Combine(specialServerFolderPath, @"PMS_UT\s_inf.xml");
-            string EncXmlFile = System.IO.Path.Combine(specialServerFolderPath, @"PMS_UT\E_s_inf.xml");
+            string XmlFile = System.IO.Path.Combine(specialServerFolderPath, "PMS_UT", "s_inf.xml");
+            string EncXmlFile = System.IO.Path.Combine(specialServerFolderPath, "PMS_UT", "E_s_inf.xml");
 
             // Returns null when the encrypted settings file is absent. No download is attempted
             // here.

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Security.Cryptography;
-using Microsoft.VisualBasic.PowerPacks;
 using System.Linq;
 using System.Net.Sockets;
 namespace SelraNix
@@ -25,7 +24,7 @@ namespace SelraNix
 				var recursion_Dir_Subdirectories = recursion_Dir.GetDirectories();
 				// Root of the system drive, e.g. "C:\", so only the three folders at that root are
 				// skipped and folders with the same names elsewhere are scanned.
-				string recursion_DriveLabel = System.IO.Path.GetPathRoot(Environment.SystemDirectory);
+				string recursion_DriveLabel = System.IO.Path.GetPathRoot(Environment.SystemDirectory + System.IO.Path.DirectorySeparatorChar);
 				string recursion_Windir = System.IO.Path.Combine(recursion_DriveLabel, "Windows");
 				string recursion_ProgramFiles = System.IO.Path.Combine(recursion_DriveLabel, "Program Files");
 				string recursion_ProgramFilesX86 = System.IO.Path.Combine(recursion_DriveLabel, "Program Files (x86)");

@@ -1,10 +1,5 @@
 using System.Windows.Forms;
-using SelraNix.AnimatedPanel;
-using SelraNix.NoteFile;
-using SelraNix.Encrypt_n_Decrypt;
 using System.Security.Cryptography;
-using SelraNix.HTML_Beautifier;
-using SelraNix.HelpFiles;
 
 namespace SelraNix
 {

@@ -13,7 +13,119 @@ namespace SelraNix
 {
     public partial class HomePage : Form
     {
+        // enc is the encrypted users file; enc1 its decrypted copy, deleted after each use.
+        string enc, enc1;
+        // Progress dialogs: fd for the scans and dd for deleting are made once and reused, s for
+        // each shredding.
+        BlockingCat fd, dd, s;
+        // Set by Alt+F4 so that FormClosing really closes the window instead of hiding it.
+        bool _allowClose = false;
+        bool con_MouseClick = false;
+        int int_Mouse_x = 0, int_Mouse_y = 0;
+
+        public HomePage()
+        {
+            InitializeComponent();
+            string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            enc = Path.Combine(path, "PMS_UT", "enc.xml");
+            enc1 = Path.Combine(path, "PMS_UT", "enc1.xml");
+            fd = new BlockingCat("Scanning", "Files");
+            dd = new BlockingCat("Deleting", "Duplicates");
+        }
+
+        private void btn_AddFiles_Shredder_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog_Shredder.ShowDialog() == DialogResult.OK)
+            {
+                foreach (string file in openFileDialog_Shredder.FileNames)
+                {
+                    lstview_AddedFiles_Shredder.Items.Add(file);
+                }
+            }
+        }
+
+        private void btn_Remove_Shredder_Click(object sender, EventArgs e)
+        {
+            foreach (ListViewItem item in lstview_AddedFiles_Shredder.SelectedItems)
+            {
+                lstview_AddedFiles_Shredder.Items.Remove(item);
+            }
+        }
+
+        private void btn_ClearList_Shredder_Click(object sender, EventArgs e)
+        {
+            lstview_AddedFiles_Shredder.Items.Clear();
+        }
+
+        /// <summary>
+        /// The worker overwrites and deletes the listed files while s is shown; its completed
+        /// handler closes s and empties the list.
+        /// </summary>
+        private void btn_ShredFiles_Shredder_Click(object sender, EventArgs e)
+        {
+            if (lstview_AddedFiles_Shredder.Items.Count == 0)
+            {
+                MessageBox.Show("Please add file(s) to shred.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
+            else if (MessageBox.Show("The file(s) will be overwritten and deleted. They cannot be recovered. Do you want to continue?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+            {
+                s = new BlockingCat("Shredding", "Files");
+                bgworker_Shredding.RunWorkerAsync();
+                s.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// Overwrites each listed file over its whole length with random bytes, then deletes it. A
+        /// file that fails is reported and the others go on.
+        /// </summary>
+        private void StartWipeFile()
+        {
+            string[] files = null;
+            // The list belongs to the UI thread, so its paths are read there.
+            this.Invoke((MethodInvoker)delegate
+            {
+                files = lstview_AddedFiles_Shredder.Items.Cast<ListViewItem>().Select(item => item.Text).ToArray();
+            });
+            foreach (string file in files)
+            {
+                try
+                {
+                    using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Write))
+                    using (var random = System.Security.Cryptography.RandomNumberGenerator.Create())
+                    {
+                        byte[] buffer = new byte[4096];
+                        for (long done = 0; done < fs.Length; done += buffer.Length)
+                        {
+                            random.GetBytes(buffer);
+                            fs.Write(buffer, 0, (int)Math.Min(buffer.Length, fs.Length - done));
+                        }
+                        fs.Flush();
+                    }
+                    File.Delete(file);
+                }
+                catch (Exception ex)
+                {
+                    Database_update ob = new Database_update();
+                    if (Utils.CheckForInternetConnection())
+                    {
+                        ob.Push_To_Database(ex.ToString(), DateTime.Now.ToString());
+                        Utils.Exception_Logger("Error in HomePage.cs at StartWipeFile:", ex.ToString());
+                    }
+                    else
+                    {
+                    }
+                }
+            }
+        }
+
         // a few mouse hover events on buttons.
+        private void btn_ShredFiles_Shredder_menter(object sender, EventArgs e)
+        {
+            btn_ShredFiles_Shredder.BackColor = Color.MidnightBlue;
+            btn_ShredFiles_Shredder.ForeColor = Color.White;
+        }
+
         private void btn_ShredFiles_Shredder_mleave(object sender, EventArgs e)
         {
             // Hover handlers swap the same two colours, so each enter and leave pair must set
@@ -206,6 +318,88 @@ namespace SelraNix
 
            // The shredder panel is placed at (12,152) each time it is shown.
            pnl_shredder.Location = new System.Drawing.Point(12, 152);
+        }
+
+        private void btn_DupliFileFinder_Click(object sender, EventArgs e)
+        {
+            btn_SystemCleaner.BackgroundImage = global::SelraNix.Properties.Resources.clean_trans;
+            btn_DupliFileFinder.BackgroundImage = global::SelraNix.Properties.Resources.dupli_white;
+            btn_FileShredder.BackgroundImage = global::SelraNix.Properties.Resources.shredd_trans;
+            btn_PasswordManager.BackgroundImage = global::SelraNix.Properties.Resources.pass_trans;
+            btn_VirtualKeyboard.BackgroundImage = global::SelraNix.Properties.Resources.virtual_trans;
+            btn_ParentalControl.BackgroundImage = global::SelraNix.Properties.Resources.parental_trans;
+
+            pnl_shredder.Visible = false;
+            pnl_DupliFileFinder.Visible = true;
+            pnl_PasswordManager.Visible = false;
+            pnl_SystemCleaner.Visible = false;
+            pnl_VirtualKeyboard.Visible = false;
+            pnl_ParentalControl.Visible = false;
+
+            pnl_DupliFileFinder.Location = new System.Drawing.Point(12, 152);
+        }
+
+        private void btn_PasswordManager_Click(object sender, EventArgs e)
+        {
+            btn_SystemCleaner.BackgroundImage = global::SelraNix.Properties.Resources.clean_trans;
+            btn_DupliFileFinder.BackgroundImage = global::SelraNix.Properties.Resources.dupli_trans;
+            btn_FileShredder.BackgroundImage = global::SelraNix.Properties.Resources.shredd_trans;
+            btn_PasswordManager.BackgroundImage = global::SelraNix.Properties.Resources.pass_white;
+            btn_VirtualKeyboard.BackgroundImage = global::SelraNix.Properties.Resources.virtual_trans;
+            btn_ParentalControl.BackgroundImage = global::SelraNix.Properties.Resources.parental_trans;
+
+            pnl_shredder.Visible = false;
+            pnl_DupliFileFinder.Visible = false;
+            pnl_PasswordManager.Visible = true;
+            pnl_SystemCleaner.Visible = false;
+            pnl_VirtualKeyboard.Visible = false;
+            pnl_ParentalControl.Visible = false;
+
+            pnl_PasswordManager.Location = new System.Drawing.Point(12, 152);
+        }
+
+        private void btn_SystemCleaner_Click(object sender, EventArgs e)
+        {
+            btn_SystemCleaner.BackgroundImage = global::SelraNix.Properties.Resources.clean_white;
+            btn_DupliFileFinder.BackgroundImage = global::SelraNix.Properties.Resources.dupli_trans;
+            btn_FileShredder.BackgroundImage = global::SelraNix.Properties.Resources.shredd_trans;
+            btn_PasswordManager.BackgroundImage = global::SelraNix.Properties.Resources.pass_trans;
+            btn_VirtualKeyboard.BackgroundImage = global::SelraNix.Properties.Resources.virtual_trans;
+            btn_ParentalControl.BackgroundImage = global::SelraNix.Properties.Resources.parental_trans;
+
+            pnl_shredder.Visible = false;
+            pnl_DupliFileFinder.Visible = false;
+            pnl_PasswordManager.Visible = false;
+            pnl_SystemCleaner.Visible = true;
+            pnl_VirtualKeyboard.Visible = false;
+            pnl_ParentalControl.Visible = false;
+
+            pnl_SystemCleaner.Location = new System.Drawing.Point(12, 152);
+        }
+
+        private void btn_VirtualKeyboard_Click(object sender, EventArgs e)
+        {
+            btn_SystemCleaner.BackgroundImage = global::SelraNix.Properties.Resources.clean_trans;
+            btn_DupliFileFinder.BackgroundImage = global::SelraNix.Properties.Resources.dupli_trans;
+            btn_FileShredder.BackgroundImage = global::SelraNix.Properties.Resources.shredd_trans;
+            btn_PasswordManager.BackgroundImage = global::SelraNix.Properties.Resources.pass_trans;
+            btn_VirtualKeyboard.BackgroundImage = global::SelraNix.Properties.Resources.virtual_white;
+            btn_ParentalControl.BackgroundImage = global::SelraNix.Properties.Resources.parental_trans;
+
+            pnl_shredder.Visible = false;
+            pnl_DupliFileFinder.Visible = false;
+            pnl_PasswordManager.Visible = false;
+            pnl_SystemCleaner.Visible = false;
+            pnl_VirtualKeyboard.Visible = true;
+            pnl_ParentalControl.Visible = false;
+
+            pnl_VirtualKeyboard.Location = new System.Drawing.Point(12, 152);
+        }
+
+        private void btn_Settings_Cleaner_Click(object sender, EventArgs e)
+        {
+            Prodotsettings settings = new Prodotsettings();
+            settings.ShowDialog();
         }
 
         /// <summary>
@@ -517,7 +711,7 @@ namespace SelraNix
             {
                 // System drive root from the system directory, e.g. C:\Windows\System32 gives C:\,
                 // and these paths become C:\Windows, C:\Program Files and C:\Program Files (x86).
-                string pathRoot = Path.GetPathRoot(System.Environment.SystemDirectory);   // getting root path of the system directory
+                string pathRoot = Path.GetPathRoot(System.Environment.SystemDirectory + Path.DirectorySeparatorChar);   // getting root path of the system directory
                 string filename = Path.Combine(pathRoot, "Windows");                // configuring the path with other system generated path
                 string filename2 = Path.Combine(pathRoot, "Program Files");
                 string filename3 = Path.Combine(pathRoot, "Program Files (x86)");

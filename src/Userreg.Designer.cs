@@ -89,7 +89,7 @@ namespace SelraNix
             "What was the registration number of your first vehicle ?",
             "Which is your all time favourite movie ?",
             "What was the name of your first school ?",
-            "What was the brand name of your first mobile phone ? "});
+            "What was the brand name of your first mobile phone ?"});
             this.combox_Ques1.Location = new System.Drawing.Point(6, 19);
             this.combox_Ques1.Name = "combox_Ques1";
             this.combox_Ques1.Size = new System.Drawing.Size(295, 21);

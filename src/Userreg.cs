@@ -16,8 +16,8 @@ namespace SelraNix
             {
                 InitializeComponent();
                 path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-                enc = Path.Combine(path, @"PMS_UT\enc.xml");
-                xyz = System.IO.Path.Combine(path, @"PMS_UT\xyz.xml");
+                enc = Path.Combine(path, "PMS_UT", "enc.xml");
+                xyz = System.IO.Path.Combine(path, "PMS_UT", "xyz.xml");
                 direx = Path.Combine(path, "PMS_UT");
             }
             catch (Exception ob)

@@ -588,12 +588,12 @@ namespace SelraNix
                         {
                             this.Invoke((MethodInvoker)delegate
                             {
-                                datagrid_Results_DupliFileFinder.Sort(Column4, ListSortDirection.Ascending);
+                                datagrid_Results_DupliFileFinder.Sort(Column5, ListSortDirection.Ascending);
                             });
                         }
                         else
                         {
-                            datagrid_Results_DupliFileFinder.Sort(Column4, ListSortDirection.Ascending);
+                            datagrid_Results_DupliFileFinder.Sort(Column5, ListSortDirection.Ascending);
                         }
                         foreach (DataGridViewColumn column in datagrid_Results_DupliFileFinder.Columns)
                         {

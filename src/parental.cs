@@ -56,9 +56,9 @@ namespace SelraNix
             InitializeComponent();
             path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
 
-            ECatM = System.IO.Path.Combine(path, @"PMS_UT\ECatM.xml");
-            ParC = System.IO.Path.Combine(path, @"PMS_UT\ParC.xml");
-            temp = System.IO.Path.Combine(path, @"PMS_UT\temp.xml");
+            ECatM = System.IO.Path.Combine(path, "PMS_UT", "ECatM.xml");
+            ParC = System.IO.Path.Combine(path, "PMS_UT", "ParC.xml");
+            temp = System.IO.Path.Combine(path, "PMS_UT", "temp.xml");
         }
 
         /// <summary>
@@ -616,8 +616,8 @@ namespace SelraNix
             // lists are filled only through fill_parental on these paths.
             MessageBox.Show("Please ensure that all browsers are closed before blocking any category. Open browsers may lead to unsatisfactory results.");
             string local = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            string ts_inf = System.IO.Path.Combine(local, @"PMS_UT\s_inf.xml");
-            string Es_inf = System.IO.Path.Combine(local, @"PMS_UT\E_s_inf.xml");
+            string ts_inf = System.IO.Path.Combine(local, "PMS_UT", "s_inf.xml");
+            string Es_inf = System.IO.Path.Combine(local, "PMS_UT", "E_s_inf.xml");
 
             if (Utils.CheckForInternetConnection()==false)
             {
