@@ -14,5 +14,19 @@ namespace SelraNix
             InitializeComponent();
             lbl_Message.Text = action + " " + target + "...";
         }
+
+        /// <summary>
+        /// Hiding the dialog while it is shown modally ends it through DialogResult, as Hide does
+        /// on Windows; Mono's Hide alone would leave the caller's window disabled.
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            if (!value && Modal && DialogResult == DialogResult.None)
+            {
+                DialogResult = DialogResult.Cancel;
+                return;
+            }
+            base.SetVisibleCore(value);
+        }
     }
 }

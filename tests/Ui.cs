@@ -27,6 +27,7 @@ namespace SelraNix.Tests
         public readonly List<string> Waits = new List<string>();
         public Func<string, DialogResult> Answer = text => DialogResult.Yes;
         public Action<Form> OnForm = form => { };
+        public Action OnTick = () => { };
         private readonly HashSet<Form> answered = new HashSet<Form>();
 
         private Ui()
@@ -77,6 +78,7 @@ namespace SelraNix.Tests
 
         private void Tick()
         {
+            OnTick();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!form.Visible || answered.Contains(form))
