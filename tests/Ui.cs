@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -10,7 +11,7 @@ using System.Windows.Forms;
 namespace SelraNix.Tests
 {
     /// <summary>
-    /// Runs one test on its own UI thread, in its own XDG_CONFIG_HOME and working folder (holding
+    /// Runs one test on the UI thread, in its own XDG_CONFIG_HOME and working folder (holding
     /// the hosts stand-in). A WinForms timer answers message boxes, which Mono lists in
     /// Application.OpenForms as MessageBoxForm, and hands every other open form to OnForm.
     /// </summary>
@@ -44,10 +45,29 @@ namespace SelraNix.Tests
             File.WriteAllText(Hosts, DefaultHosts);
         }
 
+        /// <summary>
+        /// One UI thread serves every test: Mono's WinForms posts worker completions to the thread
+        /// that first created a control.
+        /// </summary>
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            Thread thread = new Thread(() =>
+            {
+                foreach (Action action in work.GetConsumingEnumerable())
+                    action();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
         public static void Run(Action<Ui> body)
         {
             Exception error = null;
-            Thread thread = new Thread(() =>
+            var done = new ManualResetEventSlim();
+            work.Add(() =>
             {
                 Ui ui = new Ui();
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -66,11 +86,10 @@ namespace SelraNix.Tests
                     timer.Stop();
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                         form.Dispose();
+                    done.Set();
                 }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            if (!thread.Join(TimeSpan.FromMinutes(4)))
+            if (!done.Wait(TimeSpan.FromMinutes(4)))
                 throw new TimeoutException("the test's UI thread did not finish");
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
