@@ -1,10 +1,11 @@
 #!/usr/bin/env bash
-# Installs what is missing, builds, starts the stand-ins, runs tests/ under Xvfb, stops the
-# stand-ins, and ends with the line "N passed, N failed".
+# Installs what is missing, builds, starts the stand-ins, runs tests/ under Xvfb with a window
+# manager (WinForms' active form needs one), stops the stand-ins, and ends with the line
+# "N passed, N failed".
 set -u
 cd "$(dirname "$0")"
 need=""
-for p in mono-devel xvfb xauth libgdiplus xdotool; do dpkg -s $p >/dev/null 2>&1 || need="$need $p"; done
+for p in mono-devel xvfb xauth libgdiplus xdotool openbox; do dpkg -s $p >/dev/null 2>&1 || need="$need $p"; done
 [ -z "$need" ] || { apt-get update -q && apt-get install -y -q $need; } || exit 1
 dotnet build tests/SelraNix.Tests.csproj -c Release -nologo -v q || exit 1
 
@@ -19,8 +20,8 @@ sleep 1
 
 runner=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 SELRANIX_STUBS="$PWD/stubs" SELRANIX_WWW="$tmp/www" SELRANIX_SQL_LOG="$tmp/sql-errorlog.txt" \
-  xvfb-run -a -s "-screen 0 1024x768x24" mono "$runner" tests/bin/Release/net48/SelraNix.Tests.dll \
-  -parallel none -noshadow -noappdomain -xml "$tmp/results.xml" "$@"
+  xvfb-run -a -s "-screen 0 1024x768x24" sh -c 'openbox & sleep 1; exec mono "$@"' sh "$runner" \
+  tests/bin/Release/net48/SelraNix.Tests.dll -parallel none -noshadow -noappdomain -xml "$tmp/results.xml" "$@"
 code=$?
 if [ -f "$tmp/results.xml" ]; then
   total=$(grep -o 'total="[0-9]*"' "$tmp/results.xml" | head -1 | grep -o '[0-9]*')

@@ -59,7 +59,7 @@ namespace SelraNix.Tests
         }
 
         [Fact]
-        public void DragMovesTheWindow()
+        public void DragMovesTheWindowAndMinimiseMinimises()
         {
             Ui.Run(ui =>
             {
@@ -71,6 +71,9 @@ namespace SelraNix.Tests
                 Cursor.Position = new Point(10, 10);
                 Ui.Call(home, "HomePage_MouseMove", home, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0));
                 Assert.Equal(new Point(460, 290), home.Location);
+
+                Ui.Call(home, "picbox_Minimize_Click_1", home, EventArgs.Empty);
+                Ui.WaitFor(() => home.WindowState == FormWindowState.Minimized, 10);
             });
         }
 
@@ -114,7 +117,7 @@ namespace SelraNix.Tests
                 Ui.Click(home, "btn_ShredFiles_Shredder");
 
                 Assert.Equal("File(s) successfully shredded.", ui.Messages.Last());
-                Assert.Contains("Shredding Files...", ui.Waits);
+                Assert.Equal("Shredding Files...", Ui.Wait(home, "s"));
                 Assert.False(File.Exists(files[0]));
                 Assert.False(File.Exists(files[1]));
                 Assert.True(File.Exists(files[2]));
@@ -177,7 +180,7 @@ namespace SelraNix.Tests
                 string filters = null;
                 ui.OnForm = form =>
                 {
-                    if (!(form is Prodotsettings)) return;
+                    if (!(form is Prodotsettings)) return false;
                     opening++;
                     if (opening == 1)
                     {
@@ -196,6 +199,7 @@ namespace SelraNix.Tests
                         recycle = Ui.Get<RadioButton>(form, "radioButtonRecycle").Checked;
                         Ui.Click(form, "buttonCancel");
                     }
+                    return true;
                 };
                 for (int i = 0; i < 3; i++)
                     Ui.Click(home, "btn_Settings_Cleaner");

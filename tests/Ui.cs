@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
 
 namespace SelraNix.Tests
 {
@@ -25,11 +26,19 @@ namespace SelraNix.Tests
 
         public readonly string Config, Work, Hosts, Data;
         public readonly List<string> Messages = new List<string>();
-        public readonly List<string> Waits = new List<string>();
         public Func<string, DialogResult> Answer = text => DialogResult.Yes;
-        public Action<Form> OnForm = form => { };
+        /// <summary>Acts on an open form; true when done with it.</summary>
+        public Func<Form, bool> OnForm = form => false;
+
+        /// <summary>The text of a progress dialog the target made, once its work has ended.</summary>
+        public static string Wait(object target, string field)
+        {
+            BlockingCat wait = Get<BlockingCat>(target, field);
+            Assert.False(wait.Visible);
+            return Get<Label>(wait, "lbl_Message").Text;
+        }
         public Action OnTick = () => { };
-        private readonly HashSet<Form> answered = new HashSet<Form>();
+        private readonly HashSet<Form> answered = new HashSet<Form>(), pending = new HashSet<Form>();
 
         private Ui()
         {
@@ -109,14 +118,16 @@ namespace SelraNix.Tests
                     Messages.Add(text);
                     form.DialogResult = Answer(text);
                 }
-                else if (form is BlockingCat)
+                else if (pending.Add(form))
                 {
-                    answered.Add(form);
-                    Waits.Add(Get<Label>(form, "lbl_Message").Text);
-                }
-                else
-                {
-                    OnForm(form);
+                    // Posted, not run in the tick: Mono does not tick a timer again while its
+                    // handler runs, so message boxes the action opens would stay unanswered.
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        if (OnForm(form))
+                            answered.Add(form);
+                        pending.Remove(form);
+                    }));
                 }
             }
         }
