@@ -477,7 +477,6 @@ namespace SelraNix
             this.datagrid_Results_DupliFileFinder.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.datagrid_Results_DupliFileFinder.Size = new System.Drawing.Size(656, 270);
             this.datagrid_Results_DupliFileFinder.TabIndex = 24;
-            this.datagrid_Results_DupliFileFinder.Visible = false;
             // 
             // Column1
             // 

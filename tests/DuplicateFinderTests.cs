@@ -45,6 +45,8 @@ namespace SelraNix.Tests
                 var rows = grid.Rows.Cast<DataGridViewRow>().ToList();
                 Assert.Equal(new[] { "a copy.txt", "a.txt", "b copy.txt", "b.txt" }, rows.Select(r => (string)r.Cells[1].Value).OrderBy(n => n));
                 Assert.True(grid.Visible);
+                // Shown from the UI thread, not made by the worker where no message loop runs.
+                Assert.False(grid.InvokeRequired);
                 Assert.Equal(rows[0].DefaultCellStyle.BackColor, rows[1].DefaultCellStyle.BackColor);
                 Assert.Equal(rows[2].DefaultCellStyle.BackColor, rows[3].DefaultCellStyle.BackColor);
                 Assert.NotEqual(rows[1].DefaultCellStyle.BackColor, rows[2].DefaultCellStyle.BackColor);
