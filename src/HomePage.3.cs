@@ -740,6 +740,8 @@ namespace SelraNix
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
+            // Under Mono a tray icon still shown when the runtime shuts down can hang the exit.
+            notifyIcon1.Visible = false;
             // Environment.Exit ends the process with exit code 1 whatever the earlier calls do.
             Dispose();
             Close();

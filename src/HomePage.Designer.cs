@@ -621,6 +621,7 @@ namespace SelraNix
             this.linklbl_ForgotPass_PasswordMgr.TabIndex = 32;
             this.linklbl_ForgotPass_PasswordMgr.TabStop = true;
             this.linklbl_ForgotPass_PasswordMgr.Text = "Forgot Password?";
+            this.linklbl_ForgotPass_PasswordMgr.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linklbl_ForgotPass_ParentalCntrl_LinkClicked);
             // 
             // linklbl_NewUser_PasswordMgr
             // 
@@ -632,6 +633,7 @@ namespace SelraNix
             this.linklbl_NewUser_PasswordMgr.TabIndex = 33;
             this.linklbl_NewUser_PasswordMgr.TabStop = true;
             this.linklbl_NewUser_PasswordMgr.Text = "New User";
+            this.linklbl_NewUser_PasswordMgr.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linklbl_NewUser_ParentalCntrl_LinkClicked);
             // 
             // pnl_PasswordManager
             // 

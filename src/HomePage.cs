@@ -512,6 +512,8 @@ namespace SelraNix
         private void picbox_Close_Click(object sender, EventArgs e)
         {
          
+            // Under Mono a tray icon still shown when the runtime shuts down can hang the exit.
+            notifyIcon1.Visible = false;
             // Environment.Exit(1) ends the process with exit code 1, so nothing after this handler
             // runs.
             this.WindowState = FormWindowState.Minimized;

@@ -153,6 +153,9 @@ namespace SelraNix
             }
             else
             {
+                // Lower-cased as in btn_Allow_Click, so ParC, the list and the hosts lines hold
+                // the same name.
+                txtbox_Blocked.Text = txtbox_Blocked.Text.ToLower();
                 // Blocking is refused while chrome, firefox or iexplore runs. Process names are
                 // given without the .exe extension.
                 Process[] pname1 = Process.GetProcessesByName("chrome");

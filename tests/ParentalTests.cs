@@ -70,7 +70,7 @@ namespace SelraNix.Tests
             {
                 parental window = ui.Parental();
                 ListView blocked = Ui.Get<ListView>(window, "lstview_Blocked");
-                Type(window, 1, "txtbox_Blocked", "example.com", "btn_Block");
+                Type(window, 1, "txtbox_Blocked", "Example.com", "btn_Block");
                 Type(window, 1, "txtbox_Blocked", "kids.net", "btn_Block");
                 Assert.Contains(Line("example.com"), ui.HostsText());
                 Assert.Contains(Line("www.example.com"), ui.HostsText());

@@ -168,11 +168,29 @@ namespace SelraNix.Tests
             return home;
         }
 
-        /// <summary>Registers a user through the registration form, as the New User link does.</summary>
-        public void Register(string password, string answer1 = "Smith", string answer2 = "Nokia")
+        /// <summary>Clicks a link label, as a person's click raises its LinkClicked.</summary>
+        public static void Follow(LinkLabel link)
         {
-            userreg reg = new userreg();
-            reg.Show();
+            Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+        }
+
+        /// <summary>
+        /// Registers a user through the registration form that the given New User link opens, or
+        /// through a new one as the link does.
+        /// </summary>
+        public void Register(string password, string answer1 = "Smith", string answer2 = "Nokia", LinkLabel newUser = null)
+        {
+            userreg reg;
+            if (newUser == null)
+            {
+                reg = new userreg();
+                reg.Show();
+            }
+            else
+            {
+                Follow(newUser);
+                reg = Application.OpenForms.OfType<userreg>().Single();
+            }
             Get<TextBox>(reg, "txtbox_Password").Text = password;
             Get<TextBox>(reg, "txtbox_ConfirmPassword").Text = password;
             Get<ComboBox>(reg, "combox_Ques1").SelectedIndex = 1;

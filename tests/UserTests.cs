@@ -26,13 +26,15 @@ namespace SelraNix.Tests
                 HomePage home = ParentalPanel(ui);
                 Assert.True(Ui.Get<LinkLabel>(home, "linklbl_NewUser_ParentalCntrl").Visible);
                 Assert.False(Ui.Get<Button>(home, "btn_Login_Parental").Visible);
+                Ui.Click(home, "btn_PasswordManager");
 
-                ui.Register("s3cret");
+                ui.Register("s3cret", newUser: Ui.Get<LinkLabel>(home, "linklbl_NewUser_PasswordMgr"));
 
                 Assert.Equal("User registration successful.", ui.Messages.Single());
                 string enc = Path.Combine(ui.Data, "enc.xml");
                 Assert.DoesNotContain("s3cret", File.ReadAllText(enc));
                 Assert.False(File.Exists(Path.Combine(ui.Data, "xyz.xml")));
+                Ui.Click(home, "btn_ParentalControl");
                 Ui.Call(home, "HomePage_Activated", home, EventArgs.Empty);
                 Assert.True(Ui.Get<Button>(home, "btn_Login_Parental").Visible);
                 Assert.False(Ui.Get<LinkLabel>(home, "linklbl_NewUser_ParentalCntrl").Visible);
@@ -119,7 +121,10 @@ namespace SelraNix.Tests
                     return true;
                 };
 
-                Ui.Call(home, "linklbl_ForgotPass_ParentalCntrl_LinkClicked", home, null);
+                Ui.Click(home, "btn_PasswordManager");
+                LinkLabel forgotLink = Ui.Get<LinkLabel>(home, "linklbl_ForgotPass_PasswordMgr");
+                Assert.True(forgotLink.Visible);
+                Ui.Follow(forgotLink);
 
                 Assert.Equal(new[] { "Who was your favourite teacher in school ?", "What was the brand name of your first mobile phone ?" }, questions);
                 Assert.Equal(new[] { "Filling all feilds mandatory.", "The answers do not match. Please try again.", "Your utilities password is: s3cret" }, ui.Messages.Skip(1));
