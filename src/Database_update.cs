@@ -47,7 +47,9 @@ namespace SelraNix
             Utils.flag = 0;
             while (true)
             {
-                this.Sqlconn = new System.Data.SqlClient.SqlConnection($"Data Source={ServerString}; Initial Catalog=BelroniaAntivirus; User ID=sa; Password=YOUR_PASSWORD;");
+                // The database login comes from the configuration file (DatabaseLogin), not from
+                // the program.
+                this.Sqlconn = new System.Data.SqlClient.SqlConnection($"Data Source={ServerString}; Initial Catalog=BelroniaAntivirus; {Properties.Settings.Default.DatabaseLogin}");
                 try
                 {
                     if (this.Sqlconn.State == ConnectionState.Closed)
@@ -95,7 +97,7 @@ namespace SelraNix
                 // s is reset on each attempt, so an empty string is returned when no row comes
                 // back or all five attempts fail.
                 s = string.Empty;
-                Sqlconn = new System.Data.SqlClient.SqlConnection($"Data Source={ServerString}; Initial Catalog=BelroniaAntivirus; User ID=sa; Password=YOUR_PASSWORD;");
+                Sqlconn = new System.Data.SqlClient.SqlConnection($"Data Source={ServerString}; Initial Catalog=BelroniaAntivirus; {Properties.Settings.Default.DatabaseLogin}");
                 try
                 {
 
@@ -118,7 +120,9 @@ namespace SelraNix
                 catch (SqlException)
                 {
                     // Only a SqlException leads to a retry. Any other exception leaves this
-                    // method.
+                    // method. The failed attempt's connection is released before the next one.
+                    Sqlconn.Dispose();
+                    cmd?.Dispose();
                     Utils.Download_File_S_Path();
                     ServerString = Get_Server_String();
                     Utils.flag++;

@@ -23,15 +23,15 @@ namespace SelraNix
         }
 
         /// <summary>
-        /// Decrypts the users file as the login does; the decrypted copy is deleted on every path.
+        /// Decrypts the users file into memory as the login does; a stale enc1 is deleted on every
+        /// path.
         /// </summary>
         private void Forgotpass_Load(object sender, EventArgs e)
         {
             try
             {
-                Utils.DecryptFile(enc, enc1);
                 XmlDocument xmldocuement = new XmlDocument();
-                xmldocuement.Load(enc1);
+                xmldocuement.Load(new MemoryStream(Utils.Decrypt(enc)));
                 XmlNode user = xmldocuement.SelectSingleNode("//Users//User");
                 lbl_Ques1.Text = user.SelectSingleNode("Question1").InnerText;
                 lbl_Ques2.Text = user.SelectSingleNode("Question2").InnerText;

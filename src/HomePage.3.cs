@@ -163,6 +163,7 @@ namespace SelraNix
                                         // contents would not give equal hash text.
                                         var hashAlgorithm = System.Security.Cryptography.HashAlgorithm.Create();
                                         byte[] hashBytes = hashAlgorithm.ComputeHash(filestream);
+                                        hashAlgorithm.Dispose();
                                         // Hex pairs joined by hyphens, e.g. bytes {0x0A, 0xFF}
                                         // give "0A-FF". Later methods compare column 4 as this
                                         // string.

@@ -13,7 +13,8 @@ namespace SelraNix
 {
     public partial class HomePage : Form
     {
-        // enc is the encrypted users file; enc1 its decrypted copy, deleted after each use.
+        // enc is the encrypted users file, decrypted into memory only. enc1 is where a decrypted
+        // copy used to be written; the deletes of it remove a copy an earlier version left behind.
         string enc, enc1;
         // Progress dialogs: fd for the scans and dd for deleting are made once and reused, s for
         // each shredding.
@@ -237,13 +238,19 @@ namespace SelraNix
 
         /// <summary>
         /// Runs once the wipe worker has finished; the shredder file list is emptied only at that
-        /// point.
+        /// point. A file still on disk, because shredding it failed, stays in the list and no
+        /// success is claimed.
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             s.Close();
-            MessageBox.Show("File(s) successfully shredded.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            ListViewItem[] left = lstview_AddedFiles_Shredder.Items.Cast<ListViewItem>().Where(item => File.Exists(item.Text)).ToArray();
+            if (e.Error == null && left.Length == 0)
+                MessageBox.Show("File(s) successfully shredded.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            else
+                MessageBox.Show("The file(s) left in the list could not be shredded.", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             lstview_AddedFiles_Shredder.Items.Clear();
+            lstview_AddedFiles_Shredder.Items.AddRange(left);
             bgworker_Shredding.Dispose();
         }
 
@@ -534,9 +541,9 @@ namespace SelraNix
 
 
         /// <summary>
-        /// Decrypts enc into enc1, loads it as XML and compares the Password text of each User with
-        /// the typed text. The first match opens the parental form modally. enc1 is deleted on
-        /// every path: match, no match, and in the finally block after an exception.
+        /// Decrypts enc into memory, loads it as XML and compares the Password text of each User
+        /// with the typed text. The first match opens the parental form modally. A stale enc1 is
+        /// deleted on every path: match, no match, and in the finally block after an exception.
         /// </summary>
         private void btn_Login_Parental_Click_2(object sender, EventArgs e)
         {
@@ -553,21 +560,19 @@ namespace SelraNix
                 try
                 {
                     xmldocuement = new XmlDocument();
-                    Utils.DecryptFile(enc, enc1);
-                    xmldocuement.Load(enc1);
+                    // Decrypted into memory only, so no plain copy of the password reaches the disk.
+                    xmldocuement.Load(new MemoryStream(Utils.Decrypt(enc)));
                     // "//Users//User" matches User elements at any depth under any Users element.
                     foreach (XmlNode xe in xmldocuement.SelectNodes("//Users//User"))
                     {
                         // SelectSingleNode returns null for a User without a Password child.
-                        // InnerText then throws, and the catch only logs, so no invalid-login
-                        // message appears in that case.
+                        // InnerText then throws, and the catch shows its own message instead of
+                        // the invalid-login one.
                         database_password = xe.SelectSingleNode("Password").InnerText;
 
 
                         if (database_password == txtbox_UtilitiesPassword_Parental.Text)
                         {
-                            // The decrypted copy is deleted before the modal form opens, so it is
-                            // not left on disk while that form is shown.
                             File.Delete(enc1); 
                             parent = new parental();
                             parent.ShowDialog();
@@ -597,6 +602,7 @@ namespace SelraNix
                     else
                     {
                     }
+                    MessageBox.Show("Your utilities password could not be checked. Please try again.", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             finally
@@ -654,9 +660,10 @@ namespace SelraNix
                 Forgotpass oForgotpass;
                 try
                 {
-                    Utils.DecryptFile(enc, enc1);
                     xmldocuement = new XmlDocument();
-                    xmldocuement.Load(enc1);
+                    // Decrypted into memory only, so no plain copy stays on disk while Forgotpass
+                    // is open.
+                    xmldocuement.Load(new MemoryStream(Utils.Decrypt(enc)));
                     foreach (XmlNode xe in xmldocuement.SelectNodes("//Users//User"))
                     {
                         // Throws if the first User has no Password child. In that case the catch
@@ -664,8 +671,8 @@ namespace SelraNix
                         database_password = xe.SelectSingleNode("Password").InnerText;
                         oForgotpass = new Forgotpass();
                         oForgotpass.ShowDialog();
-                        // Returning here still runs the outer finally, which deletes the decrypted
-                        // copy.
+                        // Returning here still runs the outer finally, which deletes a stale
+                        // enc1.
                         return;
                     }
                     File.Delete(enc1);
@@ -848,6 +855,7 @@ namespace SelraNix
                 else
                 {
                     MethodInvoker methodInvoker = null;
+                    bool failed = false;
                     for (int i = 0; i < datagrid_Results_DupliFileFinder.Rows.Count; ++i)   // traversing all the elments
                     {
                         try
@@ -898,6 +906,7 @@ namespace SelraNix
                             // A failure on one row is shown and the loop moves on. The row is kept
                             // because the step back was skipped.
                             MessageBox.Show(expstring);
+                            failed = true;
                         }
                         finally
                         {
@@ -906,6 +915,12 @@ namespace SelraNix
                     }
 
 
+                    // A row whose file could not be deleted stays in view, so neither the reset
+                    // nor the success message follows.
+                    if (failed)
+                    {
+                        return;
+                    }
                     // Both branches run the same reset of the results view; Invoke is used only
                     // when this code runs off the UI thread.
                     if (this.InvokeRequired)

@@ -90,6 +90,19 @@ namespace SelraNix
                         radioButtonMove.Checked = true;
                     textBoxMoveFolder.Text = Properties.Settings.Default.moveFolder;
 
+                    // The attribute, date and size choices show their stored values too, or OK
+                    // would overwrite them with the controls' defaults.
+                    checkBoxHidden.Checked = Properties.Settings.Default.searchHidden;
+                    checkBoxArchive.Checked = Properties.Settings.Default.searchArchives;
+                    checkBoxReadOnly.Checked = Properties.Settings.Default.searchReadOnly;
+                    checkBoxSystem.Checked = Properties.Settings.Default.searchSystem;
+                    checkBoxFindAfter.Checked = Properties.Settings.Default.findFilesAfter;
+                    checkBoxFindBefore.Checked = Properties.Settings.Default.findFilesBefore;
+                    dateTimePickerAfter.Value = Properties.Settings.Default.dateTimeAfter;
+                    dateTimePickerBefore.Value = Properties.Settings.Default.dateTimeBefore;
+                    checkBoxSize.Checked = Properties.Settings.Default.checkFileSize;
+                    numericUpDownSizeAtLeast.Value = Properties.Settings.Default.checkFileSizeLeast;
+                    numericUpDownSizeAtMost.Value = Properties.Settings.Default.checkFileSizeMost;
 
                 }
                 catch (Exception ex)

@@ -97,11 +97,15 @@ namespace SelraNix
                                 XElement xe = xdoc.Element("Users");
                                 Close();
 
-                                StreamWriter sw = File.CreateText(xyz);
+                                // The users file is encrypted from memory, so the password and
+                                // the answers never reach the disk in plain text. xyz is only
+                                // deleted, in case an earlier version left a plain copy there.
+                                MemoryStream plain = new MemoryStream();
+                                StreamWriter sw = new StreamWriter(plain);
                                 xdoc.Save(sw);
 
                                 sw.Close();
-                                Utils.EncryptFile(xyz, enc);
+                                Utils.Encrypt(plain.ToArray(), enc);
                                 File.Delete(xyz);
 
                                 MessageBox.Show("User registration successful.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -130,6 +134,8 @@ namespace SelraNix
                 {
 
                 }
+                // The form may already be closed, so the user is told the registration was lost.
+                MessageBox.Show("User registration failed. Please try again.", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
            

@@ -65,7 +65,14 @@ namespace SelraNix
 
         public static void EncryptFile(string input, string output)
         {
-            byte[] plain = File.ReadAllBytes(input);
+            Encrypt(File.ReadAllBytes(input), output);
+        }
+
+        /// <summary>
+        /// Encrypts bytes held in memory into output, so no plain copy is written to disk.
+        /// </summary>
+        public static void Encrypt(byte[] plain, string output)
+        {
             using (Aes aes = CreateAes())
             using (ICryptoTransform transform = aes.CreateEncryptor())
             {
@@ -78,11 +85,20 @@ namespace SelraNix
         /// </summary>
         public static void DecryptFile(string input, string output)
         {
+            File.WriteAllBytes(output, Decrypt(input));
+        }
+
+        /// <summary>
+        /// The plain bytes of an encrypted file, kept in memory. Throws CryptographicException for
+        /// a damaged or foreign file.
+        /// </summary>
+        public static byte[] Decrypt(string input)
+        {
             byte[] cipher = File.ReadAllBytes(input);
             using (Aes aes = CreateAes())
             using (ICryptoTransform transform = aes.CreateDecryptor())
             {
-                File.WriteAllBytes(output, transform.TransformFinalBlock(cipher, 0, cipher.Length));
+                return transform.TransformFinalBlock(cipher, 0, cipher.Length);
             }
         }
 

@@ -149,6 +149,7 @@ namespace SelraNix
                                 // framework default, which is SHA1 on .NET Framework.
                                 var hashAlgorithm = HashAlgorithm.Create();
                                 var hashBytes = hashAlgorithm.ComputeHash(file1);
+                                hashAlgorithm.Dispose();
                                 // Hash bytes become dash-separated uppercase hex pairs, for
                                 // example bytes 0x1A, 0x2B give "1A-2B".
                                 string hashtext = BitConverter.ToString(hashBytes);
@@ -293,14 +294,15 @@ namespace SelraNix
             }
             catch(Exception exception)
             {
-                // Any failure in listing, sorting or pruning stops the rest of the scan. The
-                // filters are still cleared below.
+                // Any failure in listing, sorting or pruning stops the rest of the scan, and the
+                // user is told. The filters are still cleared below.
                 Database_update db = new Database_update();
                 if (Utils.CheckForInternetConnection())
                 {
                     db.Push_To_Database(exception.ToString(), System.DateTime.Now.ToString());
                     Utils.Exception_Logger("Error in HomePage.cs at backgroundWorker3_DoWork:", exception.ToString());
                 }
+                MessageBox.Show("The scan could not be completed. Please try again.", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             //Clear filters
             try
@@ -415,12 +417,18 @@ namespace SelraNix
                 foreach (DriveInfo drive in DriveInfo.GetDrives().Where(x => x.IsReady == true))
                 {
                     string drivename = drive.Name;
+                    // A cancel ends the walk over the drives, not only one drive's file loop.
+                    if (bgworker_ForFullScan_DupliFileFinder.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        break;
+                    }
                     {
                         DirectoryInfo folderOnC = new DirectoryInfo(drivename);
                         IEnumerable<FileInfo> files = Enumerable.Empty<FileInfo>();
-                        // Utils.filters is cleared only after all drives are done, so on each
-                        // later drive these patterns are written after the entries added for
-                        // earlier drives.
+                        // Utils.filters is emptied for each drive, so each drive's patterns are
+                        // written once from the start and the array does not fill up.
+                        Array.Clear(Utils.filters, 0, 500);
                         if (chk_Pictures_DupliFileFinder.Checked)
                         {
                             int n = 0;
@@ -517,8 +525,8 @@ namespace SelraNix
 
                         foreach (FileInfo file in files)
                         {
-                            // break ends only this drive's file loop. Recursion and sorting for
-                            // this drive, and the remaining drives, still run.
+                            // break ends this drive's file loop; recursion returns at its own
+                            // check, and the drive loop stops at the next drive.
                             if (bgworker_ForFullScan_DupliFileFinder.CancellationPending)
                             {
                                 e.Cancel = true;
@@ -534,6 +542,7 @@ namespace SelraNix
 
                                         var hashAlgorithm = HashAlgorithm.Create();
                                         var hashBytes = hashAlgorithm.ComputeHash(fileStream);
+                                        hashAlgorithm.Dispose();
                                         string hashtext = BitConverter.ToString(hashBytes);
                                         string length = Utils.ConvertSizeToString(file.Length);
                                         if (datagrid_Results_DupliFileFinder.InvokeRequired)
@@ -671,6 +680,7 @@ namespace SelraNix
                     db.Push_To_Database(exception.ToString(), System.DateTime.Now.ToString());
                     Utils.Exception_Logger("Error in HomePage.cs at backgroundWorker4_DoWork:", exception.ToString());
                 }
+                MessageBox.Show("The scan could not be completed. Please try again.", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             //Clear filters
             try

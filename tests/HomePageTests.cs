@@ -124,6 +124,19 @@ namespace SelraNix.Tests
                 Assert.Equal(5000, new FileInfo(link).Length);
                 Assert.NotEqual(new string('s', 5000), File.ReadAllText(link));
                 Assert.Empty(list.Items);
+
+                // A file another program holds open can't be shredded: it stays listed, unharmed,
+                // and no success is claimed.
+                string held = Path.Combine(ui.Work, "held.txt");
+                File.WriteAllText(held, "held");
+                using (new FileStream(held, FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    list.Items.Add(held);
+                    Ui.Click(home, "btn_ShredFiles_Shredder");
+                }
+                Assert.Equal("The file(s) left in the list could not be shredded.", ui.Messages.Last());
+                Assert.Equal(held, list.Items.Cast<ListViewItem>().Single().Text);
+                Assert.Equal("held", File.ReadAllText(held));
             });
         }
 
@@ -175,6 +188,12 @@ namespace SelraNix.Tests
             {
                 HomePage home = ui.Home();
                 Ui.Click(home, "btn_SystemCleaner");
+                // Choices stored earlier that the dialog has no visible control for.
+                var settings = (System.Configuration.ApplicationSettingsBase)typeof(HomePage).Assembly.GetType("SelraNix.Properties.Settings").GetProperty("Default").GetValue(null);
+                settings["searchHidden"] = true;
+                settings["findFilesAfter"] = true;
+                settings["dateTimeAfter"] = new DateTime(2020, 5, 6);
+                settings["checkFileSizeMost"] = 50;
                 int opening = 0;
                 bool remove = false, recycle = false;
                 string filters = null;
@@ -208,6 +227,7 @@ namespace SelraNix.Tests
                 Assert.True(remove);
                 Assert.StartsWith("*.tmp; *.temp;", filters);
                 Assert.True(recycle);
+                Assert.Equal(new object[] { true, true, new DateTime(2020, 5, 6), 50 }, new[] { "searchHidden", "findFilesAfter", "dateTimeAfter", "checkFileSizeMost" }.Select(name => settings[name]));
             });
         }
 

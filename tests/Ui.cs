@@ -213,5 +213,21 @@ namespace SelraNix.Tests
         {
             return File.ReadAllText(Hosts);
         }
+
+        /// <summary>The names of the files made in PMS_UT while the action runs, even briefly.</summary>
+        public string[] FilesMadeBy(Action action)
+        {
+            Directory.CreateDirectory(Data);
+            var made = new ConcurrentQueue<string>();
+            using (var watcher = new FileSystemWatcher(Data))
+            {
+                watcher.Created += (s, e) => made.Enqueue(e.Name);
+                watcher.EnableRaisingEvents = true;
+                Thread.Sleep(300);
+                action();
+                Thread.Sleep(500);
+            }
+            return made.Distinct().ToArray();
+        }
     }
 }

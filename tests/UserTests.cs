@@ -28,7 +28,8 @@ namespace SelraNix.Tests
                 Assert.False(Ui.Get<Button>(home, "btn_Login_Parental").Visible);
                 Ui.Click(home, "btn_PasswordManager");
 
-                ui.Register("s3cret", newUser: Ui.Get<LinkLabel>(home, "linklbl_NewUser_PasswordMgr"));
+                // No plain copy of the password and answers is written, not even for a moment.
+                Assert.Equal(new[] { "enc.xml" }, ui.FilesMadeBy(() => ui.Register("s3cret", newUser: Ui.Get<LinkLabel>(home, "linklbl_NewUser_PasswordMgr"))));
 
                 Assert.Equal("User registration successful.", ui.Messages.Single());
                 string enc = Path.Combine(ui.Data, "enc.xml");
@@ -86,7 +87,7 @@ namespace SelraNix.Tests
                 };
                 TextBox password = Ui.Get<TextBox>(home, "txtbox_UtilitiesPassword_Parental");
                 password.Text = "wrong";
-                Ui.Click(home, "btn_Login_Parental");
+                Assert.Empty(ui.FilesMadeBy(() => Ui.Click(home, "btn_Login_Parental")));
                 Assert.Equal("Invalid Login. Please try again.", ui.Messages.Last());
                 Assert.Equal(-1, categories);
 
@@ -124,7 +125,7 @@ namespace SelraNix.Tests
                 Ui.Click(home, "btn_PasswordManager");
                 LinkLabel forgotLink = Ui.Get<LinkLabel>(home, "linklbl_ForgotPass_PasswordMgr");
                 Assert.True(forgotLink.Visible);
-                Ui.Follow(forgotLink);
+                Assert.Empty(ui.FilesMadeBy(() => Ui.Follow(forgotLink)));
 
                 Assert.Equal(new[] { "Who was your favourite teacher in school ?", "What was the brand name of your first mobile phone ?" }, questions);
                 Assert.Equal(new[] { "Filling all feilds mandatory.", "The answers do not match. Please try again.", "Your utilities password is: s3cret" }, ui.Messages.Skip(1));

@@ -259,5 +259,14 @@ namespace SelraNix.Properties {
                 return ((global::System.String)(this["UpdateServer"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public global::System.String DatabaseLogin {
+            get {
+                return ((global::System.String)(this["DatabaseLogin"]));
+            }
+        }
     }
 }
