@@ -147,7 +147,7 @@ namespace SelraNix
             }
             else
 
-                if ((txtbox_Blocked.Text[0] == 'w' || txtbox_Blocked.Text[0] == 'W') && (txtbox_Blocked.Text[1] == 'w' || txtbox_Blocked.Text[1] == 'W') && (txtbox_Blocked.Text[2] == 'w' || txtbox_Blocked.Text[2] == 'W') && (txtbox_Blocked.Text[3] == '.'))
+                if (txtbox_Blocked.Text.StartsWith("www.", StringComparison.OrdinalIgnoreCase))
             {
                 MessageBox.Show("Please do not add a prefix 'www.' to the website name. Just use the website name i.e. 'example.com'.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
@@ -464,13 +464,13 @@ namespace SelraNix
         }
 
         /// <summary>
-        /// Installs etc\temp as the new hosts file: delete hosts, copy temp in, delete temp. Any
-        /// exception restarts the whole sequence by calling itself, with no delay and no count, so
-        /// the call returns only after one pass completes. File.Delete does not throw for a file
-        /// that is already gone, so a pass after a partial one can go on. Callers must have
-        /// finished writing temp first.
+        /// Installs etc\temp as the new hosts file: delete hosts, copy temp in, delete temp. An
+        /// exception, such as hosts held by another program, restarts the whole sequence a moment
+        /// later, five passes in all; the last exception then goes to the caller. File.Delete does
+        /// not throw for a file that is already gone, so a pass after a partial one can go on.
+        /// Callers must have finished writing temp first.
         /// </summary>
-        private void replace()
+        private void replace(int pass = 1)
         {
             try
             {
@@ -480,7 +480,12 @@ namespace SelraNix
             }
             catch
             {
-                replace();
+                if (pass == 5)
+                {
+                    throw;
+                }
+                System.Threading.Thread.Sleep(200);
+                replace(pass + 1);
             }
         }
 
@@ -784,7 +789,7 @@ namespace SelraNix
             }
             else
 
-                if ((txtbox_Allowed.Text[0] == 'w' || txtbox_Allowed.Text[0] == 'W') && (txtbox_Allowed.Text[1] == 'w' || txtbox_Allowed.Text[1] == 'W') && (txtbox_Allowed.Text[2] == 'w' || txtbox_Allowed.Text[2] == 'W') && (txtbox_Allowed.Text[3] == '.'))
+                if (txtbox_Allowed.Text.StartsWith("www.", StringComparison.OrdinalIgnoreCase))
                 {
                     MessageBox.Show("Please do not add a prefix 'www.' to the website name. Just use the website name i.e. 'example.com'.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
@@ -1208,6 +1213,9 @@ namespace SelraNix
                 {
                     foreach (ListViewItem item in lstview_AllowedWebsites.SelectedItems)
                     {
+                        // c is set again for each name, so a match for one name does not keep
+                        // the next one in ParC.
+                        c = 0;
                         websitename1 = item.Text.ToString();
                         websitename2 = "www." + item.Text.ToString();
                         foreach (DataGridViewRow row in datagrid_Category.Rows)
@@ -1341,7 +1349,7 @@ namespace SelraNix
             catch (Exception ab)
             {
                 // The error is sent through Database_update and logged only when an internet
-                // connection is found. Offline it is dropped with no message.
+                // connection is found; the user is told either way.
                 Database_update up = new Database_update();
                 if (Utils.CheckForInternetConnection())
                 {
@@ -1352,6 +1360,7 @@ namespace SelraNix
                 {
 
                 }
+                MessageBox.Show("The website could not be removed from the allowed list. Please try again.", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -1931,10 +1940,13 @@ namespace SelraNix
                 File.Delete(temp);
             }
             // Commits the pending check-box edit so the cell holds its new value before the rows
-            // are recoloured.
-            datagrid_Category.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            updatecolor();
-            nonselectable_Parental();
+            // are recoloured. The grid belongs to the UI thread, so both run there.
+            this.Invoke(new MethodInvoker(delegate
+            {
+                datagrid_Category.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                updatecolor();
+                nonselectable_Parental();
+            }));
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -1997,7 +2009,6 @@ namespace SelraNix
                                 // edited.
                                 this.Invoke(new MethodInvoker(delegate
                                 {
-                                    foreach (ListViewItem website_name in this.lstview_Blocked.Items) { if ("www." + website_name.Text == webname) { website_name.Remove(); } }
                                     foreach (ListViewItem website_name in lstview_Blocked.Items)
                                     {
                                         if ("www." + website_name.Text.ToString() == webname)
@@ -2008,7 +2019,7 @@ namespace SelraNix
                                             XmlNode node2 = doc.SelectSingleNode("//Root//BlockedWebsites");
                                             foreach (XmlNode n1 in node2)
                                             {
-                                                if (n1.InnerText == webname)
+                                                if ("www." + n1.InnerText == webname)
                                                 {
                                                     node2.RemoveChild(n1);
                                                 }
@@ -2026,13 +2037,6 @@ namespace SelraNix
                             {
                                 foreach (ListViewItem website_name in lstview_Blocked.Items)
                                 {
-                                    if ("www." + website_name.Text == webname)
-                                    {
-                                        website_name.Remove();
-                                    }
-                                }
-                                foreach (ListViewItem website_name in lstview_Blocked.Items)
-                                {
                                     if ("www." + website_name.Text.ToString() == webname)
                                     {
                                         MessageBox.Show("The Website '" + webname + "' will be removed from blocked list. You can block this website again in the 'block specific website' menu", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -2041,7 +2045,7 @@ namespace SelraNix
                                         XmlNode node2 = doc.SelectSingleNode("//Root//BlockedWebsites");
                                         foreach (XmlNode n1 in node2)
                                         {
-                                            if (n1.InnerText == webname)
+                                            if ("www." + n1.InnerText == webname)
                                             {
                                                 node2.RemoveChild(n1);
                                             }
@@ -2057,9 +2061,9 @@ namespace SelraNix
 
                             String str1;
                             // Repeats the read, rewrite and replace until one pass finishes
-                            // without an exception. The empty catch discards the error and tries
-                            // again at once.
-                            while (true)
+                            // without an exception, five passes a moment apart at most; the last
+                            // error then ends the run through the outer catch.
+                            for (int pass = 1; ; pass++)
                             {
                                 try
                                 {
@@ -2085,7 +2089,14 @@ namespace SelraNix
                                     replace();
                                     break;
                                 }
-                                catch { }
+                                catch
+                                {
+                                    if (pass == 5)
+                                    {
+                                        throw;
+                                    }
+                                    System.Threading.Thread.Sleep(200);
+                                }
                             }
                         }
                         // CategoryName changes once per category, after all its sites are out of
@@ -2105,10 +2116,13 @@ namespace SelraNix
                 }
                 File.Delete(temp);
 
-                //Update datagridview
-                datagrid_Category.CommitEdit(DataGridViewDataErrorContexts.Commit);
-                updatecolor();
-                nonselectable_Parental();
+                //Update datagridview, on the UI thread that owns it
+                this.Invoke(new MethodInvoker(delegate
+                {
+                    datagrid_Category.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                    updatecolor();
+                    nonselectable_Parental();
+                }));
             }
             catch (Exception ab)
             {
@@ -2251,8 +2265,8 @@ namespace SelraNix
             }
             else
             {
-                
-                this.Close();
+                // Closed on the UI thread that owns the form.
+                this.Invoke(new MethodInvoker(this.Close));
             }
         }
 
@@ -2320,7 +2334,9 @@ namespace SelraNix
                                         foreach (XmlNode xnn in node6)
                                         {
 
-                                            if (xnn.InnerText.ToString() == n3.Attributes["WebName"].Value.ToString())
+                                            // Allowed names are stored bare, category sites
+                                            // mostly in their www form.
+                                            if (xnn.InnerText.ToString() == n3.Attributes["WebName"].Value.ToString() || "www." + xnn.InnerText.ToString() == n3.Attributes["WebName"].Value.ToString())
                                             {
                                                 z = z - 1;
                                             }
@@ -2442,8 +2458,8 @@ namespace SelraNix
             }
             catch (Exception ab)
             {
-                // Reported and logged only when an internet connection is found; offline the error
-                // is dropped.
+                // Reported and logged only when an internet connection is found; the user is told
+                // either way.
                 Database_update up = new Database_update();
                 if (Utils.CheckForInternetConnection())
                 {
@@ -2454,6 +2470,7 @@ namespace SelraNix
                 {
 
                 }
+                MessageBox.Show("Your blocked websites could not all be blocked again. Please check the blocked list.", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

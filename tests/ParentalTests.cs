@@ -31,6 +31,22 @@ namespace SelraNix.Tests
                 item.Selected = item.Text == text;
         }
 
+        /// <summary>Ticks or unticks a category as a click on its check box does: the cell is edited, then the event comes.</summary>
+        private static void Tick(parental window, int row)
+        {
+            Ui.Get<TabControl>(window, "tabcontrol_ParentalControl").SelectedIndex = 0;
+            DataGridView grid = Ui.Get<DataGridView>(window, "datagrid_Category");
+            grid.CurrentCell = grid.Rows[row].Cells[1];
+            grid.BeginEdit(false);
+            var cell = (IDataGridViewEditingCell)grid.CurrentCell;
+            cell.EditingCellFormattedValue = !Convert.ToBoolean(grid.CurrentCell.Value);
+            cell.EditingCellValueChanged = true;
+            grid.NotifyCurrentCellDirty(true);
+            Ui.Call(window, "datagrid_Category_CellContentClick", grid, new DataGridViewCellEventArgs(1, row));
+        }
+
+        private static string Choices(Ui ui) => File.ReadAllText(Path.Combine(ui.Data, "ParC.xml"));
+
         [Fact]
         public void FirstLoadDownloadsTheListsAndLaterLoadsOfferAnUpdateOnlyWhenTheListChanged()
         {
@@ -52,6 +68,9 @@ namespace SelraNix.Tests
                 window = ui.Parental();
                 Assert.Equal(4, Ui.Get<DataGridView>(window, "datagrid_Category").Rows.Count);
                 Assert.Single(ui.Messages);
+                // A site of a blocked category that the user allowed stays allowed through updates.
+                Tick(window, 0);
+                Type(window, 2, "txtbox_Allowed", "instagram.com", "btn_Allow");
                 window.Close();
 
                 File.SetLastWriteTime(Path.Combine(Ui.Www, "CatM.xml"), DateTime.Now.AddMinutes(1));
@@ -60,6 +79,8 @@ namespace SelraNix.Tests
                 Assert.Equal("Configuring  Changes.....", Ui.Wait(window, "blocking_updt_file"));
                 Assert.NotEqual(first, Verify(ui));
                 Assert.Equal(4, Ui.Get<DataGridView>(window, "datagrid_Category").Rows.Count);
+                Assert.Contains(Line("www.twitter.com"), ui.HostsText());
+                Assert.DoesNotContain(Line("www.instagram.com"), ui.HostsText());
             });
         }
 
@@ -122,6 +143,19 @@ namespace SelraNix.Tests
                 Ui.Click(window, "btn_Remove");
                 Assert.Empty(allowed.Items);
                 Assert.DoesNotContain("kids.org", File.ReadAllText(Path.Combine(ui.Data, "ParC.xml")));
+
+                // Several at once, the first a site of a blocked category: each leaves the choices,
+                // and the category blocks the first again.
+                Tick(window, 0);
+                Type(window, 2, "txtbox_Allowed", "twitter.com", "btn_Allow");
+                Type(window, 2, "txtbox_Allowed", "kids.org", "btn_Allow");
+                foreach (ListViewItem item in allowed.Items)
+                    item.Selected = true;
+                Ui.Click(window, "btn_Remove");
+                Assert.Empty(allowed.Items);
+                Assert.DoesNotContain("twitter.com", Choices(ui));
+                Assert.DoesNotContain("kids.org", Choices(ui));
+                Assert.Contains(Line("www.twitter.com"), ui.HostsText());
             });
         }
 
@@ -156,29 +190,57 @@ namespace SelraNix.Tests
             Ui.Run(ui =>
             {
                 parental window = ui.Parental();
-                DataGridView grid = Ui.Get<DataGridView>(window, "datagrid_Category");
-                Action click = () =>
-                {
-                    // As a click on the check box does: the cell is edited, then the event comes.
-                    grid.CurrentCell = grid.Rows[0].Cells[1];
-                    grid.BeginEdit(false);
-                    var cell = (IDataGridViewEditingCell)grid.CurrentCell;
-                    cell.EditingCellFormattedValue = !Convert.ToBoolean(grid.CurrentCell.Value);
-                    cell.EditingCellValueChanged = true;
-                    grid.NotifyCurrentCellDirty(true);
-                    Ui.Call(window, "datagrid_Category_CellContentClick", grid, new DataGridViewCellEventArgs(1, 0));
-                };
 
-                click();
+                Tick(window, 0);
                 Assert.Equal("Blocking Social Networking...", Ui.Wait(window, "bc"));
                 foreach (string site in new[] { "www.facebook.com", "www.twitter.com", "www.instagram.com" })
                     Assert.Contains(Line(site), ui.HostsText());
                 Assert.Contains("<CategoryN>Social Networking</CategoryN>", File.ReadAllText(Path.Combine(ui.Data, "ParC.xml")));
 
-                click();
+                Tick(window, 0);
                 Assert.Equal("Unblocking Social Networking...", Ui.Wait(window, "bc"));
                 Assert.DoesNotContain(Line("www.facebook.com"), ui.HostsText());
                 Assert.DoesNotContain("<CategoryN>", File.ReadAllText(Path.Combine(ui.Data, "ParC.xml")));
+            });
+        }
+
+        /// <summary>
+        /// A site blocked on its own before its category (kept apart while an allowed site exists)
+        /// leaves the blocked list and the choices, after a notice, when the category is unticked.
+        /// </summary>
+        [Fact]
+        public void UntickingACategoryDropsASpecificBlockOfOneOfItsSites()
+        {
+            Ui.Run(ui =>
+            {
+                parental window = ui.Parental();
+                Type(window, 1, "txtbox_Blocked", "facebook.com", "btn_Block");
+                Type(window, 2, "txtbox_Allowed", "kids.org", "btn_Allow");
+                Tick(window, 0);
+                Tick(window, 0);
+                Assert.StartsWith("The Website 'www.facebook.com' will be removed from blocked list.", ui.Messages.Last());
+                Assert.Empty(Ui.Get<ListView>(window, "lstview_Blocked").Items);
+                Assert.DoesNotContain("facebook.com", Choices(ui));
+            });
+        }
+
+        /// <summary>While another program holds the hosts file, unticking gives up after a few tries instead of waiting for ever.</summary>
+        [Fact]
+        public void UntickingGivesUpWhileTheHostsFileIsHeld()
+        {
+            Ui.Run(ui =>
+            {
+                parental window = ui.Parental();
+                Tick(window, 0);
+                var held = new FileStream(ui.Hosts, FileMode.Open, FileAccess.Read, FileShare.None);
+                DateTime release = DateTime.Now.AddSeconds(20);
+                ui.OnTick = () => { if (DateTime.Now > release) held.Dispose(); };
+
+                Tick(window, 0);
+
+                Assert.True(DateTime.Now < release, "the unblock waited until the hosts file was free");
+                held.Dispose();
+                Assert.Contains(Line("www.facebook.com"), ui.HostsText());
             });
         }
 
