@@ -2025,6 +2025,9 @@ namespace SelraNix
                                                 }
                                             }
                                             doc.Save(ParC);
+                                            // Its own hosts line goes too, as when a category
+                                            // takes over a specific block.
+                                            unblockwebsite(website_name.Text);
                                             website_name.Remove();
                                         }
                                     }
@@ -2051,6 +2054,9 @@ namespace SelraNix
                                             }
                                         }
                                         doc.Save(ParC);
+                                        // Its own hosts line goes too, as when a category
+                                        // takes over a specific block.
+                                        unblockwebsite(website_name.Text);
                                         website_name.Remove();
                                     }
                                 }

@@ -221,6 +221,7 @@ namespace SelraNix.Tests
                 Assert.StartsWith("The Website 'www.facebook.com' will be removed from blocked list.", ui.Messages.Last());
                 Assert.Empty(Ui.Get<ListView>(window, "lstview_Blocked").Items);
                 Assert.DoesNotContain("facebook.com", Choices(ui));
+                Assert.DoesNotContain("facebook.com", ui.HostsText());
             });
         }
 
