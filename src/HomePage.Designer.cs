@@ -389,7 +389,7 @@ namespace SelraNix
             this.chk_All_DupliFileFinder.TabIndex = 17;
             this.chk_All_DupliFileFinder.Text = "All";
             this.chk_All_DupliFileFinder.UseVisualStyleBackColor = true;
-            this.chk_All_DupliFileFinder.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.chk_All_DupliFileFinder.CheckedChanged += new System.EventHandler(this.chk_All_DupliFileFinder_CheckedChanged);
             // 
             // chk_Pictures_DupliFileFinder
             // 
@@ -847,20 +847,20 @@ namespace SelraNix
             // 
             // bgworker_Shredding
             // 
-            this.bgworker_Shredding.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
-            this.bgworker_Shredding.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
+            this.bgworker_Shredding.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgworker_Shredding_DoWork);
+            this.bgworker_Shredding.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgworker_Shredding_RunWorkerCompleted);
             // 
             // bgworker_ForScan_DupliFileFinder
             // 
             this.bgworker_ForScan_DupliFileFinder.WorkerSupportsCancellation = true;
-            this.bgworker_ForScan_DupliFileFinder.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker3_DoWork);
-            this.bgworker_ForScan_DupliFileFinder.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker3_RunWorkerCompleted);
+            this.bgworker_ForScan_DupliFileFinder.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgworker_ForScan_DupliFileFinder_DoWork);
+            this.bgworker_ForScan_DupliFileFinder.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgworker_ForScan_DupliFileFinder_RunWorkerCompleted);
             // 
             // bgworker_ForFullScan_DupliFileFinder
             // 
             this.bgworker_ForFullScan_DupliFileFinder.WorkerSupportsCancellation = true;
-            this.bgworker_ForFullScan_DupliFileFinder.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker4_DoWork);
-            this.bgworker_ForFullScan_DupliFileFinder.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker4_RunWorkerCompleted);
+            this.bgworker_ForFullScan_DupliFileFinder.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgworker_ForFullScan_DupliFileFinder_DoWork);
+            this.bgworker_ForFullScan_DupliFileFinder.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgworker_ForFullScan_DupliFileFinder_RunWorkerCompleted);
             // 
             // HomePage
             // 

@@ -15,7 +15,7 @@ namespace SelraNix
     public partial class HomePage : Form
     {
         #region DupliFileFinder
-        private void backgroundWorker3_DoWork(object sender, DoWorkEventArgs e)
+        private void bgworker_ForScan_DupliFileFinder_DoWork(object sender, DoWorkEventArgs e)
         {
             try
             {
@@ -181,7 +181,7 @@ namespace SelraNix
                                 if (Utils.CheckForInternetConnection())
                                 {
                                     db.Push_To_Database(except.ToString(), System.DateTime.Now.ToString());
-                                    Utils.Exception_Logger("Error in HomePage.cs at backgroundWorker3_DoWork:", except.ToString());
+                                    Utils.Exception_Logger("Error in HomePage.cs at bgworker_ForScan_DupliFileFinder_DoWork:", except.ToString());
                                 }
                                 // continue still runs the finally and the using disposal before
                                 // the next file.
@@ -199,7 +199,7 @@ namespace SelraNix
                         if (Utils.CheckForInternetConnection())
                         {
                             db.Push_To_Database(exception.ToString(), System.DateTime.Now.ToString());
-                            Utils.Exception_Logger("Error in HomePage.cs at backgroundWorker3_DoWork:", exception.ToString());
+                            Utils.Exception_Logger("Error in HomePage.cs at bgworker_ForScan_DupliFileFinder_DoWork:", exception.ToString());
                         }
                         continue;
                     }
@@ -300,7 +300,7 @@ namespace SelraNix
                 if (Utils.CheckForInternetConnection())
                 {
                     db.Push_To_Database(exception.ToString(), System.DateTime.Now.ToString());
-                    Utils.Exception_Logger("Error in HomePage.cs at backgroundWorker3_DoWork:", exception.ToString());
+                    Utils.Exception_Logger("Error in HomePage.cs at bgworker_ForScan_DupliFileFinder_DoWork:", exception.ToString());
                 }
                 MessageBox.Show("The scan could not be completed. Please try again.", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -315,7 +315,7 @@ namespace SelraNix
                 if (Utils.CheckForInternetConnection())
                 {
                     db.Push_To_Database(exception.ToString(), System.DateTime.Now.ToString());
-                    Utils.Exception_Logger("Error in HomePage.cs at backgroundWorker3_DoWork:", exception.ToString());
+                    Utils.Exception_Logger("Error in HomePage.cs at bgworker_ForScan_DupliFileFinder_DoWork:", exception.ToString());
                 }
             }
         }
@@ -325,7 +325,7 @@ namespace SelraNix
         /// return and the outer catch. Hiding the modal fd ends the ShowDialog call that started
         /// the scan.
         /// </summary>
-        private void backgroundWorker3_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void bgworker_ForScan_DupliFileFinder_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             
                 fd.Hide();
@@ -407,7 +407,7 @@ namespace SelraNix
             }
         }
 
-        private void backgroundWorker4_DoWork(object sender, DoWorkEventArgs e)
+        private void bgworker_ForFullScan_DupliFileFinder_DoWork(object sender, DoWorkEventArgs e)
         {
             try
             {
@@ -568,7 +568,7 @@ namespace SelraNix
                                         if (Utils.CheckForInternetConnection())
                                         {
                                             db.Push_To_Database(exception.ToString(), System.DateTime.Now.ToString());
-                                            Utils.Exception_Logger("Error in HomePage.cs at backgroundWorker4_DoWork:", exception.ToString());
+                                            Utils.Exception_Logger("Error in HomePage.cs at bgworker_ForFullScan_DupliFileFinder_DoWork:", exception.ToString());
                                         }
                                         continue;
                                     }
@@ -584,7 +584,7 @@ namespace SelraNix
                                 if (Utils.CheckForInternetConnection())
                                 {
                                     db.Push_To_Database(exception.ToString(), System.DateTime.Now.ToString());
-                                    Utils.Exception_Logger("Error in HomePage.cs at backgroundWorker4_DoWork:", exception.ToString());
+                                    Utils.Exception_Logger("Error in HomePage.cs at bgworker_ForFullScan_DupliFileFinder_DoWork:", exception.ToString());
                                 }
                                 continue;
                             }
@@ -678,7 +678,7 @@ namespace SelraNix
                 if (Utils.CheckForInternetConnection())
                 {
                     db.Push_To_Database(exception.ToString(), System.DateTime.Now.ToString());
-                    Utils.Exception_Logger("Error in HomePage.cs at backgroundWorker4_DoWork:", exception.ToString());
+                    Utils.Exception_Logger("Error in HomePage.cs at bgworker_ForFullScan_DupliFileFinder_DoWork:", exception.ToString());
                 }
                 MessageBox.Show("The scan could not be completed. Please try again.", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -693,7 +693,7 @@ namespace SelraNix
                 if (Utils.CheckForInternetConnection())
                 {
                     db.Push_To_Database(exception.ToString(), System.DateTime.Now.ToString());
-                    Utils.Exception_Logger("Error in HomePage.cs at backgroundWorker4_DoWork:", exception.ToString());
+                    Utils.Exception_Logger("Error in HomePage.cs at bgworker_ForFullScan_DupliFileFinder_DoWork:", exception.ToString());
                 }
             }
         }
@@ -712,7 +712,7 @@ namespace SelraNix
             btn_FScan_DupliFileFinder.BackColor = Color.White;
         }
 
-        private void backgroundWorker4_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void bgworker_ForFullScan_DupliFileFinder_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             
             
@@ -725,7 +725,7 @@ namespace SelraNix
         /// Checking All checks every category and unchecking it clears every category, including
         /// ones that were set one by one.
         /// </summary>
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void chk_All_DupliFileFinder_CheckedChanged(object sender, EventArgs e)
         {
             if(chk_All_DupliFileFinder.Checked == true)
             {

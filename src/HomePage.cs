@@ -229,7 +229,7 @@ namespace SelraNix
             System.Windows.Forms.Form.ActiveForm.AcceptButton = null;
         }
 
-        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        private void bgworker_Shredding_DoWork(object sender, DoWorkEventArgs e)
         {
             Thread.Sleep(50);
             StartWipeFile();
@@ -241,7 +241,7 @@ namespace SelraNix
         /// point. A file still on disk, because shredding it failed, stays in the list and no
         /// success is claimed.
         /// </summary>
-        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void bgworker_Shredding_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             s.Close();
             ListViewItem[] left = lstview_AddedFiles_Shredder.Items.Cast<ListViewItem>().Where(item => File.Exists(item.Text)).ToArray();

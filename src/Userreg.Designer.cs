@@ -213,9 +213,9 @@ namespace SelraNix
             this.btn_Ok.TabIndex = 7;
             this.btn_Ok.Text = "OK";
             this.btn_Ok.UseVisualStyleBackColor = false;
-            this.btn_Ok.Click += new System.EventHandler(this.picbox_minimize_Click);
-            this.btn_Ok.MouseEnter += new System.EventHandler(this.picbox_minimize_MouseEnter);
-            this.btn_Ok.MouseLeave += new System.EventHandler(this.picbox_minimize_MouseLeave);
+            this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
+            this.btn_Ok.MouseEnter += new System.EventHandler(this.btn_Ok_MouseEnter);
+            this.btn_Ok.MouseLeave += new System.EventHandler(this.btn_Ok_MouseLeave);
             // 
             // btn_Reset
             // 
@@ -245,7 +245,7 @@ namespace SelraNix
             this.picbox_Close.Size = new System.Drawing.Size(15, 15);
             this.picbox_Close.TabIndex = 20;
             this.picbox_Close.TabStop = false;
-            this.picbox_Close.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.picbox_Close.Click += new System.EventHandler(this.picbox_Close_Click);
             // 
             // userreg
             // 

@@ -39,7 +39,7 @@ namespace SelraNix
            
         }
 
-        private void picbox_minimize_Click(object sender, EventArgs e)
+        private void btn_Ok_Click(object sender, EventArgs e)
         {
             try
             {
@@ -128,7 +128,7 @@ namespace SelraNix
                 if (Utils.CheckForInternetConnection())
                 {
                     da.Push_To_Database(ob.ToString(), System.DateTime.Now.ToString());
-                    Utils.Exception_Logger("Error in userreg.cs at picbox_minimize_Click:", ob.ToString());
+                    Utils.Exception_Logger("Error in userreg.cs at btn_Ok_Click:", ob.ToString());
                 }
                 else
                 {
@@ -153,14 +153,14 @@ namespace SelraNix
             combox_Ques2.SelectedIndex = 0;
         }
 
-        private void picbox_minimize_MouseEnter(object sender, EventArgs e)
+        private void btn_Ok_MouseEnter(object sender, EventArgs e)
         {
             //---------------The below code changes the color of the text of a button on mouse hover---------------
             btn_Ok.ForeColor = System.Drawing.Color.White;
             btn_Ok.BackColor = System.Drawing.Color.MidnightBlue;
         }
 
-        private void picbox_minimize_MouseLeave(object sender, EventArgs e)
+        private void btn_Ok_MouseLeave(object sender, EventArgs e)
         {
             //---------------The below code resets the color of the text of a button on mouse leave---------------
             btn_Ok.ForeColor = System.Drawing.Color.MidnightBlue;
@@ -181,7 +181,7 @@ namespace SelraNix
             btn_Reset.BackColor = System.Drawing.Color.White;
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void picbox_Close_Click(object sender, EventArgs e)
         {
 
             //---------------The below code is to close the form---------------

@@ -196,7 +196,7 @@ namespace SelraNix
             this.linklbl_Feedback.TabIndex = 13;
             this.linklbl_Feedback.TabStop = true;
             this.linklbl_Feedback.Text = "We would appreciate your feedback.";
-            this.linklbl_Feedback.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.linklbl_Feedback.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linklbl_Feedback_LinkClicked);
             // 
             // tabcontrol_ParentalControl
             // 

@@ -1427,7 +1427,7 @@ namespace SelraNix
         }
 
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linklbl_Feedback_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             feedbackform f = new feedbackform();
             f.ShowDialog();

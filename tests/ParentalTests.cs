@@ -262,7 +262,7 @@ namespace SelraNix.Tests
                 };
                 ui.Messages.Clear();
 
-                Ui.Call(window, "linkLabel1_LinkClicked", window, null);
+                Ui.Call(window, "linklbl_Feedback_LinkClicked", window, null);
 
                 Assert.Equal(new[] { "Please write your feedback before sending it.", "Thank you for your feedback." }, ui.Messages);
                 Assert.Contains(text, File.ReadAllText(Ui.SqlLog));
