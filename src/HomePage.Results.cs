@@ -455,7 +455,7 @@ namespace SelraNix
                             // they always see the current index.
                             method = delegate ()
                             {
-								fd.Hide();
+								scanProgress.Hide();
                                 MessageBox.Show("No Duplicates Found", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 datagrid_Results_DupliFileFinder.Visible = false;
                                 btn_DeleteSelected_DupliFileFinder.Visible = false;
@@ -466,7 +466,7 @@ namespace SelraNix
                         }
                         else
                         {
-                            fd.Hide();
+                            scanProgress.Hide();
                             MessageBox.Show("No Duplicates Found", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             datagrid_Results_DupliFileFinder.Visible = false;
                             btn_DeleteSelected_DupliFileFinder.Visible = false;
@@ -591,16 +591,16 @@ namespace SelraNix
                         // the run's first row.
                         int dupli = 1;
                         long Memory_Consumed = 0;
-                        for (var dd = 0; dd < datagrid_Results_DupliFileFinder.Rows.Count; dd++)
+                        for (var i = 0; i < datagrid_Results_DupliFileFinder.Rows.Count; i++)
                         {
                             // The last row always closes the final run and publishes the total.
-                            if (dd == datagrid_Results_DupliFileFinder.Rows.Count - 1)
+                            if (i == datagrid_Results_DupliFileFinder.Rows.Count - 1)
                             {
-                                datagrid_Results_DupliFileFinder.Rows[dd].Cells[0].Value = false;
+                                datagrid_Results_DupliFileFinder.Rows[i].Cells[0].Value = false;
                                 // The size is read from disk again, not taken from the size
                                 // column. If the file has been removed since the scan, this throws
                                 // and the label is not updated.
-                                var finfo = new FileInfo(datagrid_Results_DupliFileFinder.Rows[dd].Cells[2].Value.ToString());
+                                var finfo = new FileInfo(datagrid_Results_DupliFileFinder.Rows[i].Cells[2].Value.ToString());
                                 long length = finfo.Length;
                                 // (dupli - 1) is an int times a long length, so the product is
                                 // computed as a long and large files do not overflow int.
@@ -618,15 +618,15 @@ namespace SelraNix
 
                             // Only compares the row with the next one, so a group is counted as
                             // one only if its rows are adjacent.
-                            if (datagrid_Results_DupliFileFinder.Rows[dd].Cells[4].Value.ToString() == datagrid_Results_DupliFileFinder.Rows[dd + 1].Cells[4].Value.ToString())
+                            if (datagrid_Results_DupliFileFinder.Rows[i].Cells[4].Value.ToString() == datagrid_Results_DupliFileFinder.Rows[i + 1].Cells[4].Value.ToString())
                             {
                                 dupli = dupli + 1;
 
                             }
                             else
                             {
-                                datagrid_Results_DupliFileFinder.Rows[dd].Cells[0].Value = false;
-                                var finfo = new FileInfo(datagrid_Results_DupliFileFinder.Rows[dd].Cells[2].Value.ToString());
+                                datagrid_Results_DupliFileFinder.Rows[i].Cells[0].Value = false;
+                                var finfo = new FileInfo(datagrid_Results_DupliFileFinder.Rows[i].Cells[2].Value.ToString());
                                 long length = finfo.Length;
                                 Memory_Consumed = Memory_Consumed + Convert.ToInt64((dupli - 1) * length);
                                 dupli = 1;
@@ -640,12 +640,12 @@ namespace SelraNix
                 {
                     var dupli = 1;
                     long Memory_Consumed = 0;
-                    for (var dd = 0; dd < datagrid_Results_DupliFileFinder.Rows.Count; dd++)
+                    for (var i = 0; i < datagrid_Results_DupliFileFinder.Rows.Count; i++)
                     {
-                        if (dd == datagrid_Results_DupliFileFinder.Rows.Count - 1)
+                        if (i == datagrid_Results_DupliFileFinder.Rows.Count - 1)
                         {
-                            datagrid_Results_DupliFileFinder.Rows[dd].Cells[0].Value = false;
-                            var finfo = new FileInfo(datagrid_Results_DupliFileFinder.Rows[dd].Cells[2].Value.ToString());
+                            datagrid_Results_DupliFileFinder.Rows[i].Cells[0].Value = false;
+                            var finfo = new FileInfo(datagrid_Results_DupliFileFinder.Rows[i].Cells[2].Value.ToString());
                             long length = finfo.Length;
                             Memory_Consumed = Memory_Consumed + Convert.ToInt64((dupli - 1) * length);
                             string Results = Utils.ConvertSizeToString(Memory_Consumed);
@@ -657,15 +657,15 @@ namespace SelraNix
                             return;
                         }
 
-                        if (datagrid_Results_DupliFileFinder.Rows[dd].Cells[4].Value.ToString() == datagrid_Results_DupliFileFinder.Rows[dd + 1].Cells[4].Value.ToString())
+                        if (datagrid_Results_DupliFileFinder.Rows[i].Cells[4].Value.ToString() == datagrid_Results_DupliFileFinder.Rows[i + 1].Cells[4].Value.ToString())
                         {
                             dupli = dupli + 1;
 
                         }
                         else
                         {
-                            datagrid_Results_DupliFileFinder.Rows[dd].Cells[0].Value = false;
-                            var finfo = new FileInfo(datagrid_Results_DupliFileFinder.Rows[dd].Cells[2].Value.ToString());
+                            datagrid_Results_DupliFileFinder.Rows[i].Cells[0].Value = false;
+                            var finfo = new FileInfo(datagrid_Results_DupliFileFinder.Rows[i].Cells[2].Value.ToString());
                             long length = finfo.Length;
                             Memory_Consumed = Memory_Consumed + Convert.ToInt64((dupli - 1) * length);
                             dupli = 1;

@@ -246,18 +246,18 @@ namespace SelraNix
                 // is shown.
                 if (datagrid_Results_DupliFileFinder.Rows.Count == 0)
                 {
-                    if (fd.InvokeRequired)
+                    if (scanProgress.InvokeRequired)
                     {
                         this.Invoke((MethodInvoker)delegate
                         {
-                            fd.Hide();
+                            scanProgress.Hide();
 
                         });
 
                     }
                     else
                     {
-                        fd.Hide();
+                        scanProgress.Hide();
                     }
                     if (datagrid_Results_DupliFileFinder.InvokeRequired)
                     {
@@ -322,13 +322,13 @@ namespace SelraNix
 
         /// <summary>
         /// The completed handler runs after DoWork has returned by any path, including the early
-        /// return and the outer catch. Hiding the modal fd ends the ShowDialog call that started
-        /// the scan.
+        /// return and the outer catch. Hiding the modal scanProgress ends the ShowDialog call that
+        /// started the scan.
         /// </summary>
         private void bgworker_ForScan_DupliFileFinder_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             
-                fd.Hide();
+                scanProgress.Hide();
 
         }
         /// <summary>
@@ -388,10 +388,10 @@ namespace SelraNix
                     datagrid_Results_DupliFileFinder.Visible = false;
 
                     // The worker must start before ShowDialog, because ShowDialog blocks until the
-                    // completed handler hides fd.
+                    // completed handler hides scanProgress.
                     bgworker_ForFullScan_DupliFileFinder.RunWorkerAsync();
 
-                    fd.ShowDialog();
+                    scanProgress.ShowDialog();
 
                 }
 
@@ -626,18 +626,18 @@ namespace SelraNix
 
             if (datagrid_Results_DupliFileFinder.Rows.Count == 0)
             {
-                if (fd.InvokeRequired)
+                if (scanProgress.InvokeRequired)
                 {
                     this.Invoke((MethodInvoker)delegate
                     {
-                        fd.Hide();
+                        scanProgress.Hide();
 
                     });
 
                 }
                 else
                 {
-                    fd.Hide();
+                    scanProgress.Hide();
                 }
                 if (datagrid_Results_DupliFileFinder.InvokeRequired)
                 {
@@ -716,7 +716,7 @@ namespace SelraNix
         {
             
             
-                fd.Hide();
+                scanProgress.Hide();
             
 
         }

@@ -16,9 +16,9 @@ namespace SelraNix
         // enc is the encrypted users file, decrypted into memory only. enc1 is where a decrypted
         // copy used to be written; the deletes of it remove a copy an earlier version left behind.
         string enc, enc1;
-        // Progress dialogs: fd for the scans and dd for deleting are made once and reused, s for
-        // each shredding.
-        BlockingCat fd, dd, s;
+        // Progress dialogs: scanProgress for the scans and deleteProgress for deleting are made
+        // once and reused, shredProgress for each shredding.
+        BlockingCat scanProgress, deleteProgress, shredProgress;
         // Set by Alt+F4 so that FormClosing really closes the window instead of hiding it.
         bool _allowClose = false;
         bool con_MouseClick = false;
@@ -30,8 +30,8 @@ namespace SelraNix
             string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             enc = Path.Combine(path, "PMS_UT", "enc.xml");
             enc1 = Path.Combine(path, "PMS_UT", "enc1.xml");
-            fd = new BlockingCat("Scanning", "Files");
-            dd = new BlockingCat("Deleting", "Duplicates");
+            scanProgress = new BlockingCat("Scanning", "Files");
+            deleteProgress = new BlockingCat("Deleting", "Duplicates");
         }
 
         private void btn_AddFiles_Shredder_Click(object sender, EventArgs e)
@@ -59,8 +59,8 @@ namespace SelraNix
         }
 
         /// <summary>
-        /// The worker overwrites and deletes the listed files while s is shown; its completed
-        /// handler closes s and empties the list.
+        /// The worker overwrites and deletes the listed files while shredProgress is shown; its
+        /// completed handler closes shredProgress and empties the list.
         /// </summary>
         private void btn_ShredFiles_Shredder_Click(object sender, EventArgs e)
         {
@@ -70,9 +70,9 @@ namespace SelraNix
             }
             else if (MessageBox.Show("The file(s) will be overwritten and deleted. They cannot be recovered. Do you want to continue?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
-                s = new BlockingCat("Shredding", "Files");
+                shredProgress = new BlockingCat("Shredding", "Files");
                 bgworker_Shredding.RunWorkerAsync();
-                s.ShowDialog();
+                shredProgress.ShowDialog();
             }
         }
 
@@ -243,7 +243,7 @@ namespace SelraNix
         /// </summary>
         private void bgworker_Shredding_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            s.Close();
+            shredProgress.Close();
             ListViewItem[] left = lstview_AddedFiles_Shredder.Items.Cast<ListViewItem>().Where(item => File.Exists(item.Text)).ToArray();
             if (e.Error == null && left.Length == 0)
                 MessageBox.Show("File(s) successfully shredded.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -774,7 +774,7 @@ namespace SelraNix
 
                     // ShowDialog is modal, so this handler does not return until that form closes.
                     // The worker is started first so the scan runs while it is open.
-                    fd.ShowDialog();// Showing the scanning progress.
+                    scanProgress.ShowDialog();// Showing the scanning progress.
                 }
             }
             catch (Exception ex)
@@ -927,7 +927,7 @@ namespace SelraNix
                     {
                         this.Invoke(new MethodInvoker(() =>
                         {
-                            dd.Hide(); // hiding the progress panel
+                            deleteProgress.Hide(); // hiding the progress panel
                             txtbox_path_DupliFileFinder.Text = ""; // clearing the path
                             datagrid_Results_DupliFileFinder.Visible = false; // hiding datagrid results
                             lbl_MemoryConsumed_DupliFileFinder.Visible = false;
@@ -940,7 +940,7 @@ namespace SelraNix
                     }
                     else
                     {
-                        dd.Hide(); // hiding the progress panel
+                        deleteProgress.Hide(); // hiding the progress panel
                         txtbox_path_DupliFileFinder.Text = ""; // clearing the path
                         datagrid_Results_DupliFileFinder.Visible = false; // hiding datagrid results
                         lbl_MemoryConsumed_DupliFileFinder.Visible = false;
@@ -1034,7 +1034,7 @@ namespace SelraNix
                 {
                     this.Invoke(new MethodInvoker(() =>
                     {
-                        dd.Hide(); // hiding the progress panel
+                        deleteProgress.Hide(); // hiding the progress panel
                         txtbox_path_DupliFileFinder.Text = ""; // clearing the path
                         datagrid_Results_DupliFileFinder.Visible = false; // hiding datagrid results
                         lbl_MemoryConsumed_DupliFileFinder.Visible = false;
@@ -1047,7 +1047,7 @@ namespace SelraNix
                 }
                 else
                 {
-                    dd.Hide(); // hiding the progress panel
+                    deleteProgress.Hide(); // hiding the progress panel
                     txtbox_path_DupliFileFinder.Text = ""; // clearing the path
                     datagrid_Results_DupliFileFinder.Visible = false; // hiding datagrid results
                     lbl_MemoryConsumed_DupliFileFinder.Visible = false;

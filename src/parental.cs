@@ -44,7 +44,7 @@ namespace SelraNix
         bool con_MouseClick = false;
 
         //Show a loading screen
-        BlockingCat bc;
+        BlockingCat categoryProgress;
         
         /// <summary>
         /// All working files live under the roaming AppData folder in PMS_UT. ECatM is the
@@ -1620,7 +1620,7 @@ namespace SelraNix
             // true means switching it off.
             if (Convert.ToBoolean(datagrid_Category.Rows[x].Cells[1].Value) == false)
             {
-                bc = new BlockingCat("Blocking", datagrid_Category.Rows[x].Cells[0].Value.ToString());
+                categoryProgress = new BlockingCat("Blocking", datagrid_Category.Rows[x].Cells[0].Value.ToString());
                 backgroundWorker1.RunWorkerAsync();
 
             }
@@ -1646,12 +1646,12 @@ namespace SelraNix
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     this.Close(); return;
                 }
-                bc = new BlockingCat("Unblocking", datagrid_Category.Rows[x].Cells[0].Value.ToString());
+                categoryProgress = new BlockingCat("Unblocking", datagrid_Category.Rows[x].Cells[0].Value.ToString());
                 backgroundWorker2.RunWorkerAsync();
             }
-            // ShowDialog returns only after the worker's RunWorkerCompleted handler closes bc, so
-            // the form stays blocked while hosts is rewritten.
-            bc.ShowDialog();
+            // ShowDialog returns only after the worker's RunWorkerCompleted handler closes
+            // categoryProgress, so the form stays blocked while hosts is rewritten.
+            categoryProgress.ShowDialog();
 
         }
 
@@ -1952,7 +1952,7 @@ namespace SelraNix
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
 
-            bc.Close();
+            categoryProgress.Close();
 
             // The lists are rebuilt from ParC because the worker may have removed allowed or
             // specific entries.
@@ -2151,7 +2151,7 @@ namespace SelraNix
 
         private void backgroundWorker2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            bc.Close();
+            categoryProgress.Close();
         }
 
         private void btn_Update_MouseEnter(object sender, EventArgs e)

@@ -52,7 +52,7 @@ namespace SelraNix.Tests
                 Assert.NotEqual(rows[1].DefaultCellStyle.BackColor, rows[2].DefaultCellStyle.BackColor);
                 Assert.Equal(new object[] { true, false, true, false }, rows.Select(r => r.Cells[0].Value));
                 Assert.Equal("19 Bytes", Ui.Get<Label>(home, "lbl_MemoryConsumedResults_DupliFileFinder").Text);
-                Assert.False(Ui.Get<BlockingCat>(home, "fd").Visible);
+                Assert.False(Ui.Get<BlockingCat>(home, "scanProgress").Visible);
                 Assert.Empty(ui.Messages);
             });
         }
@@ -158,7 +158,7 @@ namespace SelraNix.Tests
                 Assert.StartsWith("Are you sure you want to perform a full system scan?", ui.Messages[0]);
                 Assert.StartsWith("/", first);
                 Ui.WaitFor(() => !worker.IsBusy, 30);
-                Assert.False(Ui.Get<BlockingCat>(home, "fd").Visible);
+                Assert.False(Ui.Get<BlockingCat>(home, "scanProgress").Visible);
             });
         }
 

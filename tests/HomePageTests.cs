@@ -117,7 +117,7 @@ namespace SelraNix.Tests
                 Ui.Click(home, "btn_ShredFiles_Shredder");
 
                 Assert.Equal("File(s) successfully shredded.", ui.Messages.Last());
-                Assert.Equal("Shredding Files...", Ui.Wait(home, "s"));
+                Assert.Equal("Shredding Files...", Ui.Wait(home, "shredProgress"));
                 Assert.False(File.Exists(files[0]));
                 Assert.False(File.Exists(files[1]));
                 Assert.True(File.Exists(files[2]));

@@ -192,13 +192,13 @@ namespace SelraNix.Tests
                 parental window = ui.Parental();
 
                 Tick(window, 0);
-                Assert.Equal("Blocking Social Networking...", Ui.Wait(window, "bc"));
+                Assert.Equal("Blocking Social Networking...", Ui.Wait(window, "categoryProgress"));
                 foreach (string site in new[] { "www.facebook.com", "www.twitter.com", "www.instagram.com" })
                     Assert.Contains(Line(site), ui.HostsText());
                 Assert.Contains("<CategoryN>Social Networking</CategoryN>", File.ReadAllText(Path.Combine(ui.Data, "ParC.xml")));
 
                 Tick(window, 0);
-                Assert.Equal("Unblocking Social Networking...", Ui.Wait(window, "bc"));
+                Assert.Equal("Unblocking Social Networking...", Ui.Wait(window, "categoryProgress"));
                 Assert.DoesNotContain(Line("www.facebook.com"), ui.HostsText());
                 Assert.DoesNotContain("<CategoryN>", File.ReadAllText(Path.Combine(ui.Data, "ParC.xml")));
             });
