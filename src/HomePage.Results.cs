@@ -60,78 +60,73 @@ namespace SelraNix
                             // all-unchecked scan hashes no files.
                             var Filedisplay = Enumerable.Empty<System.IO.FileInfo>();
 
-                            #region Parental_Image
+                            #region Pictures
                             if (chk_Pictures_DupliFileFinder.Checked)
                             {
                                 foreach (var FILTER in Utils.img_filters)
                                 {
-                                    var _FILTER = FILTER;
-                                    if (_FILTER != null)
+                                    if (FILTER != null)
                                     {
                                         // GetFiles runs here for each pattern. Only the sequence
                                         // joining the arrays is deferred.
-                                        Filedisplay = Filedisplay.Concat(recursion_Subdirectory.GetFiles(_FILTER));
+                                        Filedisplay = Filedisplay.Concat(recursion_Subdirectory.GetFiles(FILTER));
                                     }
 
                                 }
                             }
                             #endregion
-                            #region Dele_DupliFiles_DupliFileFinder
+                            #region All
                             if (chk_All_DupliFileFinder.Checked)
                             {
                             }
                             #endregion
-                            #region Parental_Audio
+                            #region Music
                             if (chk_Music_DupliFileFinder.Checked)
                             {
                                 foreach (var FILTER in Utils.audio_filters)
                                 {
-                                   var _FILTER = FILTER;
-                                    if (_FILTER != null)
+                                    if (FILTER != null)
                                     {
-                                        Filedisplay = Filedisplay.Concat(recursion_Subdirectory.GetFiles(_FILTER));
+                                        Filedisplay = Filedisplay.Concat(recursion_Subdirectory.GetFiles(FILTER));
                                     }
 
                                 }
                             }
                             #endregion
-                            #region Parental_Video
+                            #region Videos
                             if (chk_Videos_DupliFileFinder.Checked)
                             {
                                 foreach (var FILTER in Utils.vid_filters)
                                 {
-                                    var _FILTER = FILTER;
-                                    if (_FILTER != null)
+                                    if (FILTER != null)
                                     {
-                                        Filedisplay = Filedisplay.Concat(recursion_Subdirectory.GetFiles(_FILTER));
+                                        Filedisplay = Filedisplay.Concat(recursion_Subdirectory.GetFiles(FILTER));
                                     }
 
                                 }
                             }
                             #endregion
-                            #region Parental_Document
+                            #region Documents
                             if (chk_Documents_DupliFileFinder.Checked)
                             {
                                 foreach (var FILTER in Utils.doc_filters)
                                 {
-                                   var _FILTER = FILTER;
-                                    if (_FILTER != null)
+                                    if (FILTER != null)
                                     {
-                                        Filedisplay = Filedisplay.Concat(recursion_Subdirectory.GetFiles(_FILTER));
+                                        Filedisplay = Filedisplay.Concat(recursion_Subdirectory.GetFiles(FILTER));
                                     }
 
                                 }
                             }
                             #endregion
-                            #region Parental_Archeive
+                            #region Archives
                             if (chk_Archieves_DupliFileFinder.Checked)
                             {
                                 foreach (var FILTER in Utils.archieve_filters)
                                 {
-                                    var _FILTER = FILTER;
-                                    if (_FILTER != null)
+                                    if (FILTER != null)
                                     {
-                                        Filedisplay = Filedisplay.Concat(recursion_Subdirectory.GetFiles(_FILTER));
+                                        Filedisplay = Filedisplay.Concat(recursion_Subdirectory.GetFiles(FILTER));
                                     }
 
                                 }
@@ -370,10 +365,10 @@ namespace SelraNix
                 {
 
                     var current_hash = datagrid_Results_DupliFileFinder.Rows[i].Cells[4].Value;
-                    var pervious_hash = datagrid_Results_DupliFileFinder.Rows[i - 1].Cells[4].Value;
+                    var previous_hash = datagrid_Results_DupliFileFinder.Rows[i - 1].Cells[4].Value;
                     // A null hash cell throws here. The catch logs it and leaves the later rows
                     // uncoloured.
-                    if ((current_hash.ToString() == pervious_hash.ToString()))
+                    if ((current_hash.ToString() == previous_hash.ToString()))
                     {
                         if ((datagrid_Results_DupliFileFinder.Rows[i - 1].DefaultCellStyle.BackColor == System.Drawing.Color.LightSteelBlue))
                         {
@@ -578,7 +573,7 @@ namespace SelraNix
         /// MB copies give (3 - 1) * 2 MB = 4 MB. The label is written only when the last row is
         /// reached, so an empty grid or an error leaves it unchanged.
         /// </summary>
-        public void finddduplisize()
+        public void findduplisize()
         {
             MethodInvoker method = null;
             try
@@ -604,7 +599,7 @@ namespace SelraNix
                                 long length = finfo.Length;
                                 // (dupli - 1) is an int times a long length, so the product is
                                 // computed as a long and large files do not overflow int.
-                                Memory_Consumed = Memory_Consumed + Convert.ToInt64((dupli - 1) * length);
+                                Memory_Consumed = Memory_Consumed + (dupli - 1) * length;
                                 string Results = Utils.ConvertSizeToString(Memory_Consumed);
                                 lbl_MemoryConsumedResults_DupliFileFinder.Text = Results;
                                 lbl_MemoryConsumed_DupliFileFinder.Visible = true;
@@ -628,7 +623,7 @@ namespace SelraNix
                                 datagrid_Results_DupliFileFinder.Rows[i].Cells[0].Value = false;
                                 var finfo = new FileInfo(datagrid_Results_DupliFileFinder.Rows[i].Cells[2].Value.ToString());
                                 long length = finfo.Length;
-                                Memory_Consumed = Memory_Consumed + Convert.ToInt64((dupli - 1) * length);
+                                Memory_Consumed = Memory_Consumed + (dupli - 1) * length;
                                 dupli = 1;
                             }
                         }
@@ -647,7 +642,7 @@ namespace SelraNix
                             datagrid_Results_DupliFileFinder.Rows[i].Cells[0].Value = false;
                             var finfo = new FileInfo(datagrid_Results_DupliFileFinder.Rows[i].Cells[2].Value.ToString());
                             long length = finfo.Length;
-                            Memory_Consumed = Memory_Consumed + Convert.ToInt64((dupli - 1) * length);
+                            Memory_Consumed = Memory_Consumed + (dupli - 1) * length;
                             string Results = Utils.ConvertSizeToString(Memory_Consumed);
                             lbl_MemoryConsumedResults_DupliFileFinder.Text = Results;
                             lbl_MemoryConsumed_DupliFileFinder.Visible = true;
@@ -667,7 +662,7 @@ namespace SelraNix
                             datagrid_Results_DupliFileFinder.Rows[i].Cells[0].Value = false;
                             var finfo = new FileInfo(datagrid_Results_DupliFileFinder.Rows[i].Cells[2].Value.ToString());
                             long length = finfo.Length;
-                            Memory_Consumed = Memory_Consumed + Convert.ToInt64((dupli - 1) * length);
+                            Memory_Consumed = Memory_Consumed + (dupli - 1) * length;
                             dupli = 1;
                         }
                     }
@@ -679,7 +674,7 @@ namespace SelraNix
                 if (Utils.CheckForInternetConnection())
                 {
                     d.Push_To_Database(er.ToString(), System.DateTime.Now.ToString());
-                    Utils.Exception_Logger("Error at HomePage.cs at finddduplisize:", er.ToString());
+                    Utils.Exception_Logger("Error at HomePage.cs at findduplisize:", er.ToString());
                 }
 
                 else

@@ -233,14 +233,14 @@ namespace SelraNix
                 {
                     // The early return bypasses the clear at the end of the method, so the filters
                     // are emptied here as well.
-                    Array.Clear(Utils.filters, 0, 500);
+                    Array.Clear(Utils.filters, 0, Utils.filters.Length);
                     return;
                 }
                 
             
                 updatecolors();
                 nonselectable();
-                finddduplisize();
+                findduplisize();
  
                 // With no rows left, the progress form and the grid are hidden before the message
                 // is shown.
@@ -307,7 +307,7 @@ namespace SelraNix
             //Clear filters
             try
             {
-                Array.Clear(Utils.filters, 0, 500);
+                Array.Clear(Utils.filters, 0, Utils.filters.Length);
             }
             catch (Exception exception)
             {
@@ -428,7 +428,7 @@ namespace SelraNix
                         IEnumerable<FileInfo> files = Enumerable.Empty<FileInfo>();
                         // Utils.filters is emptied for each drive, so each drive's patterns are
                         // written once from the start and the array does not fill up.
-                        Array.Clear(Utils.filters, 0, 500);
+                        Array.Clear(Utils.filters, 0, Utils.filters.Length);
                         if (chk_Pictures_DupliFileFinder.Checked)
                         {
                             int n = 0;
@@ -616,13 +616,13 @@ namespace SelraNix
                     int removeResult = removeunique();
                     if (removeResult == 1)
                     {
-                        Array.Clear(Utils.filters, 0, 500);
+                        Array.Clear(Utils.filters, 0, Utils.filters.Length);
                         return;
                     }
                 
             updatecolors();
             nonselectable();
-            finddduplisize();
+            findduplisize();
 
             if (datagrid_Results_DupliFileFinder.Rows.Count == 0)
             {
@@ -685,7 +685,7 @@ namespace SelraNix
             //Clear filters
             try
             {
-                Array.Clear(Utils.filters, 0, 500);
+                Array.Clear(Utils.filters, 0, Utils.filters.Length);
             }
             catch (Exception exception)
             {

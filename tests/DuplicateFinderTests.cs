@@ -182,7 +182,7 @@ namespace SelraNix.Tests
 
                 Assert.Equal(0, Ui.Call(home, "removeunique"));
                 Ui.Call(home, "updatecolors");
-                Ui.Call(home, "finddduplisize");
+                Ui.Call(home, "findduplisize");
 
                 var rows = grid.Rows.Cast<DataGridViewRow>().ToList();
                 Assert.Equal(new[] { "A", "A", "C", "C", "C" }, rows.Select(r => (string)r.Cells[4].Value));
