@@ -28,7 +28,7 @@ namespace SelraNix
                 System.Xml.XmlDocument oXML = new System.Xml.XmlDocument();
                 oXML.Load(XmlFile);
                 System.Xml.XmlNode node = oXML.SelectSingleNode("//Root//ServerName");
-                string serverString = node.InnerText.ToString();
+                string serverString = node.InnerText;
                 // The decrypted plaintext copy exists only between decryption and this delete, and
                 // it is removed before the server name is returned.
                 System.IO.File.Delete(XmlFile);

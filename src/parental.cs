@@ -200,11 +200,11 @@ namespace SelraNix
                             XmlNode node=doc.SelectSingleNode("//Root");
                             foreach(XmlNode n in node)
                             {
-                                if(n.Attributes["CatName"].Value.ToString() == catname)
+                                if(n.Attributes["CatName"].Value == catname)
                                 {
                                     foreach(XmlNode n1 in n)
                                     {
-                                        if(n1.Attributes["WebName"].Value.ToString()==websitenamewww || n1.Attributes["WebName"].Value.ToString()==websitename)
+                                        if(n1.Attributes["WebName"].Value==websitenamewww || n1.Attributes["WebName"].Value==websitename)
                                         {
                                             MessageBox.Show("This website has already been blocked in 'Block by category' menu. There is no need to block this website agian.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                             File.Delete(temp);
@@ -345,8 +345,7 @@ namespace SelraNix
                         doc1.Save(ParC);
                     }
 
-                    string listitem = websitename;
-                    lstview_Blocked.Items.Add(listitem);
+                    lstview_Blocked.Items.Add(websitename);
                     txtbox_Blocked.Text = "";
                     txtbox_Blocked.Focus();
                 }
@@ -378,7 +377,7 @@ namespace SelraNix
                 int counter = 0;
                 while (fs.Length > counter)
                 {
-                    char f = (char)fs.ReadByte();
+                    fs.ReadByte();
                     counter++;
                 }
                 counter = 0;
@@ -388,9 +387,7 @@ namespace SelraNix
                     counter++;
                 }
 
-                byte[] arr = null;
-
-                arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
+                byte[] arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
                 fs.Write(arr, 0, arr.Length);
                 fs.Flush();
                 fs.Close();
@@ -439,7 +436,7 @@ namespace SelraNix
                     XmlNode node = doc.SelectSingleNode("//Root");
                     foreach (XmlNode n in node)
                     {
-                        string choice = n.Name.ToString();
+                        string choice = n.Name;
                         if (choice != "VerifyDateTime")
                         {
                             // An empty InnerText removes all child elements but keeps the section
@@ -522,15 +519,15 @@ namespace SelraNix
                     // Both forms leave hosts before the ParC entry is removed.
                     foreach (ListViewItem item in lstview_Blocked.SelectedItems)
                     {
-                        string str = item.Text.ToString();
-                        string str1 = "www." + item.Text.ToString();
+                        string str = item.Text;
+                        string str1 = "www." + item.Text;
                         unblockwebsite(str);
                         unblockwebsite(str1);
 
                         //Change file
                         XmlDocument doc = new XmlDocument();
                         doc.Load(ParC);
-                        string choice = item.Text.ToString();
+                        string choice = item.Text;
                         XmlNode node2 = doc.SelectSingleNode("//Root//BlockedWebsites");
                         foreach (XmlNode n in node2)
                         {
@@ -554,9 +551,7 @@ namespace SelraNix
         }
         private void unblockwebsite(string websitename)
         {
-            string str = null;
-            string txt = websitename;
-            str = "127.0.0.1       " + txt;
+            string str = "127.0.0.1       " + websitename;
             String str1;
 
 
@@ -651,7 +646,6 @@ namespace SelraNix
                 // VerifyDateTime.
                 Database_update d_u = new Database_update();
                 Down_File = new BlockingCat("Downloading", "File");
-                string local1 = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
                 XmlDocument doc = new XmlDocument();
                 if (File.Exists(ECatM))
                 {
@@ -750,7 +744,7 @@ namespace SelraNix
                             {
                                 doc.Load(ParC);
                                 node1 = doc.SelectSingleNode("//Root//VerifyDateTime");
-                                node1.InnerText = v_date.ToString();
+                                node1.InnerText = v_date;
                                 doc.Save(ParC);
                             }
                             else
@@ -762,7 +756,7 @@ namespace SelraNix
                                 // Of the places in this class that create ParC, only this one adds
                                 // VerifyDateTime, which the date check on later loads reads.
                                 node1 = root.AppendChild(doc.CreateElement("VerifyDateTime"));
-                                node1.InnerText = v_date.ToString();
+                                node1.InnerText = v_date;
                                 doc.Save(ParC);
                             }
                             fill_parental();
@@ -935,9 +929,7 @@ namespace SelraNix
         private void allowwebsites(string websitename)
         {
             txtbox_Allowed.Text = websitename;
-            string str = null;
-            string txt = "127.0.0.1       " + txtbox_Allowed.Text;
-            str = txt;
+            string str = "127.0.0.1       " + txtbox_Allowed.Text;
 
             String str1;
 
@@ -993,10 +985,8 @@ namespace SelraNix
             }
             else
             {
-                ListViewItem item;
-                foreach (object existing in listView1.Items)
+                foreach (ListViewItem item in listView1.Items)
                 {
-                    item = (ListViewItem)existing;
                     if (item.Text == comboBox1.SelectedItem.ToString())
                     {
                         MessageBox.Show("Website already blocked.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
@@ -1055,7 +1045,7 @@ namespace SelraNix
                                 int counter = 0;
                                 while (fs.Length > counter)
                                 {
-                                    char f = (char)fs.ReadByte();
+                                    fs.ReadByte();
                                     counter++;
                                 }
                                 counter = 0;
@@ -1065,9 +1055,7 @@ namespace SelraNix
                                     counter++;
                                 }
 
-                                byte[] arr = null;
-
-                                arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
+                                byte[] arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
                                 fs.Write(arr, 0, arr.Length);
                                 fs.Flush();
                                 fs.Close();
@@ -1108,7 +1096,7 @@ namespace SelraNix
                                 int counter = 0;
                                 while (fs.Length > counter)
                                 {
-                                    char f = (char)fs.ReadByte();
+                                    fs.ReadByte();
                                     counter++;
                                 }
                                 counter = 0;
@@ -1118,9 +1106,7 @@ namespace SelraNix
                                     counter++;
                                 }
 
-                                byte[] arr = null;
-
-                                arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
+                                byte[] arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
                                 fs.Write(arr, 0, arr.Length);
                                 fs.Flush();
                                 fs.Close();
@@ -1216,8 +1202,8 @@ namespace SelraNix
                         // c is set again for each name, so a match for one name does not keep
                         // the next one in ParC.
                         c = 0;
-                        websitename1 = item.Text.ToString();
-                        websitename2 = "www." + item.Text.ToString();
+                        websitename1 = item.Text;
+                        websitename2 = "www." + item.Text;
                         foreach (DataGridViewRow row in datagrid_Category.Rows)
                         {
                             if (Convert.ToBoolean(row.Cells[1].Value))
@@ -1235,7 +1221,7 @@ namespace SelraNix
                             XmlNode node2 = doc.SelectSingleNode("//Root//AllowedWebsites");
                             foreach (XmlNode n in node2)
                             {
-                                if (n.InnerText == item.Text.ToString())
+                                if (n.InnerText == item.Text)
                                 {
                                     node2.RemoveChild(n);
                                 }
@@ -1248,8 +1234,6 @@ namespace SelraNix
                         }
                         else if (m > 0)
                         {
-                            string webname1 = websitename1;
-                            string webname2 = websitename2;
                             Utils.DecryptFile(ECatM, temp);
 
                             XmlDocument doc = new XmlDocument();
@@ -1261,19 +1245,19 @@ namespace SelraNix
                                     XmlNode node = doc.SelectSingleNode("//Root");
                                     foreach (XmlNode n in node)
                                     {
-                                        if (n.Attributes["CatName"].Value.ToString() == row.Cells[0].Value.ToString())
+                                        if (n.Attributes["CatName"].Value == row.Cells[0].Value.ToString())
                                         {
                                             foreach (XmlNode n1 in n)
                                             {
-                                                if (n1.Attributes["WebName"].Value == webname2)
+                                                if (n1.Attributes["WebName"].Value == websitename2)
                                                 {
                                                     c = 1;
-                                                    string str = "127.0.0.1       " + webname2;
+                                                    string str = "127.0.0.1       " + websitename2;
                                                     FileStream fs = new FileStream(@"C:\WINDOWS\system32\drivers\etc\hosts", FileMode.Open, FileAccess.ReadWrite);
                                                     int counter = 0;
                                                     while (fs.Length > counter)
                                                     {
-                                                        char f = (char)fs.ReadByte();
+                                                        fs.ReadByte();
                                                         counter++;
                                                     }
                                                     counter = 0;
@@ -1283,9 +1267,7 @@ namespace SelraNix
                                                         counter++;
                                                     }
 
-                                                    byte[] arr = null;
-
-                                                    arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
+                                                    byte[] arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
                                                     fs.Write(arr, 0, arr.Length);
                                                     fs.Flush();
                                                     fs.Close();
@@ -1300,7 +1282,7 @@ namespace SelraNix
                                                     XmlNode node3 = doc1.SelectSingleNode("//Root//AllowedWebsites");
                                                     foreach (XmlNode n2 in node3)
                                                     {
-                                                        if (n2.InnerText == webname1)
+                                                        if (n2.InnerText == websitename1)
                                                         {
                                                             node3.RemoveChild(n2);
                                                         }
@@ -1323,7 +1305,7 @@ namespace SelraNix
                                 XmlNode node2 = doc1.SelectSingleNode("//Root//AllowedWebsites");
                                 foreach (XmlNode n in node2)
                                 {
-                                    if (n.InnerText == item.Text.ToString())
+                                    if (n.InnerText == item.Text)
                                     {
                                         node2.RemoveChild(n);
                                     }
@@ -1369,7 +1351,7 @@ namespace SelraNix
         /// text, not just the host name. A running browser also gives 0, so 0 does not prove the
         /// line is absent.
         /// </summary>
-        private int scanhostFforredundancy(string webname)
+        private int scanhostforredundancy(string webname)
         {
             int result = 0;
             Process[] pname1 = Process.GetProcessesByName("chrome");
@@ -1393,18 +1375,13 @@ namespace SelraNix
             }
             else
             {
-
-                string str = null;
-                string txt = webname;
-                str = txt;
-
                 String str1;
 
                 using (StreamReader r = new StreamReader(@"C:\WINDOWS\system32\drivers\etc\hosts"))
                 {
                     while ((str1 = r.ReadLine()) != null)
                     {
-                        if (String.Compare(str1, str) == 0)
+                        if (String.Compare(str1, webname) == 0)
                             result = 1;
                     }
 
@@ -1478,15 +1455,15 @@ namespace SelraNix
 
                     foreach (XmlNode n in root1)
                     {
-                        if (n.Attributes["CatName"].InnerText == listView1.SelectedItems[0].Text.ToString())
+                        if (n.Attributes["CatName"].InnerText == listView1.SelectedItems[0].Text)
                         {
                             foreach (XmlNode a in n)
                             {
-                                String webname = a.Attributes["WebName"].InnerText.ToString();
+                                String webname = a.Attributes["WebName"].InnerText;
 
                                 foreach (ListViewItem website_name in lstview_Blocked.Items)
                                 {
-                                    if (website_name.Text.ToString() == webname)
+                                    if (website_name.Text == webname)
                                     {
                                         MessageBox.Show("The Website '" + webname + "' will be removed from blocked list. You can block this website again in the 'block specific website' menu", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                         XmlDocument doc = new XmlDocument();
@@ -1506,7 +1483,6 @@ namespace SelraNix
 
 
                                 string str = "127.0.0.1       " + webname;
-                                string txt = null;
 
 
                                 String str1;
@@ -1532,7 +1508,7 @@ namespace SelraNix
                             XmlNode node1 = doc1.SelectSingleNode("//Root//CategoryName");
                             foreach (XmlNode n1 in node1)
                             {
-                                if (n1.InnerText == listView1.SelectedItems[0].Text.ToString())
+                                if (n1.InnerText == listView1.SelectedItems[0].Text)
                                 {
                                     node1.RemoveChild(n1);
                                 }
@@ -1708,9 +1684,9 @@ namespace SelraNix
                                 bool skip = false;
                                 foreach (XmlNode child1 in node)
                                 {
-                                    if ("www." + child1.InnerText.ToString() == child.Attributes["WebName"].Value.ToString())
+                                    if ("www." + child1.InnerText == child.Attributes["WebName"].Value)
                                     {
-                                        DialogResult dbr = MessageBox.Show("This category is tending to block '" + child1.InnerText.ToString() + "' which has been allowed by you. Are you sure you want to block it?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                                        DialogResult dbr = MessageBox.Show("This category is tending to block '" + child1.InnerText + "' which has been allowed by you. Are you sure you want to block it?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                                         if (dbr == DialogResult.Yes)
                                         {
 
@@ -1732,12 +1708,12 @@ namespace SelraNix
                                 {
                                     continue;
                                 }
-                                string str = "127.0.0.1       " + child.Attributes["WebName"].Value.ToString();
+                                string str = "127.0.0.1       " + child.Attributes["WebName"].Value;
                                 FileStream fs = new FileStream(@"C:\WINDOWS\system32\drivers\etc\hosts", FileMode.Open, FileAccess.ReadWrite);
                                 int counter = 0;
                                 while (fs.Length > counter)
                                 {
-                                    char f = (char)fs.ReadByte();
+                                    fs.ReadByte();
                                     counter++;
                                 }
                                 counter = 0;
@@ -1747,9 +1723,7 @@ namespace SelraNix
                                     counter++;
                                 }
 
-                                byte[] arr = null;
-
-                                arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
+                                byte[] arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
                                 fs.Write(arr, 0, arr.Length);
                                 fs.Flush();
                                 fs.Close();
@@ -1792,15 +1766,15 @@ namespace SelraNix
                                     {
                                         foreach (XmlNode child1 in node)
                                         {
-                                            if (child.Attributes["WebName"].InnerText == ("www." + child1.InnerText).ToString())
+                                            if (child.Attributes["WebName"].InnerText == "www." + child1.InnerText)
                                             {
                                                 // The specific entry leaves the in-memory ParC here
                                                 // and its bare hosts line is deleted. doc1 is saved
                                                 // after the loop.
-                                                MessageBox.Show("The website '" + child1.InnerText.ToString() + "' is being removed form the blocked list as it is being blocked by the category you selected.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                                MessageBox.Show("The website '" + child1.InnerText + "' is being removed form the blocked list as it is being blocked by the category you selected.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                                 node.RemoveChild(child1);
                                                 i = i - 1;
-                                                unblockwebsite(child1.InnerText.ToString());
+                                                unblockwebsite(child1.InnerText);
                                             }
                                         }
                                         if (i == j)
@@ -1811,7 +1785,7 @@ namespace SelraNix
                                                 int counter = 0;
                                                 while (fs.Length > counter)
                                                 {
-                                                    char f = (char)fs.ReadByte();
+                                                    fs.ReadByte();
                                                     counter++;
                                                 }
                                                 counter = 0;
@@ -1821,9 +1795,7 @@ namespace SelraNix
                                                     counter++;
                                                 }
 
-                                                byte[] arr = null;
-
-                                                arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
+                                                byte[] arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
                                                 fs.Write(arr, 0, arr.Length);
                                                 fs.Flush();
                                                 fs.Close();
@@ -1838,7 +1810,7 @@ namespace SelraNix
                                             int counter = 0;
                                             while (fs.Length > counter)
                                             {
-                                                char f = (char)fs.ReadByte();
+                                                fs.ReadByte();
                                                 counter++;
                                             }
                                             counter = 0;
@@ -1848,9 +1820,7 @@ namespace SelraNix
                                                 counter++;
                                             }
 
-                                            byte[] arr = null;
-
-                                            arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
+                                            byte[] arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
                                             fs.Write(arr, 0, arr.Length);
                                             fs.Flush();
                                             fs.Close();
@@ -1893,7 +1863,7 @@ namespace SelraNix
                                     int counter = 0;
                                     while (fs.Length > counter)
                                     {
-                                        char f = (char)fs.ReadByte();
+                                        fs.ReadByte();
                                         counter++;
                                     }
                                     counter = 0;
@@ -1903,9 +1873,7 @@ namespace SelraNix
                                         counter++;
                                     }
 
-                                    byte[] arr = null;
-
-                                    arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
+                                    byte[] arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
                                     fs.Write(arr, 0, arr.Length);
                                     fs.Flush();
                                     fs.Close();
@@ -2001,7 +1969,7 @@ namespace SelraNix
                     {
                         foreach (XmlNode a in n)
                         {
-                            String webname = a.Attributes["WebName"].InnerText.ToString();
+                            String webname = a.Attributes["WebName"].InnerText;
                             if (this.InvokeRequired) //Technique learned fromhttps://stackoverflow.com/questions/12024386/backgroundworker-and-updating-the-form
                             {
                                 // The list and ParC edits run on the UI thread, which owns the
@@ -2011,7 +1979,7 @@ namespace SelraNix
                                 {
                                     foreach (ListViewItem website_name in lstview_Blocked.Items)
                                     {
-                                        if ("www." + website_name.Text.ToString() == webname)
+                                        if ("www." + website_name.Text == webname)
                                         {
                                             MessageBox.Show("The Website '" + webname + "' will be removed from blocked list. You can block this website again in the 'block specific website' menu", "Information", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                                             XmlDocument doc = new XmlDocument();
@@ -2040,7 +2008,7 @@ namespace SelraNix
                             {
                                 foreach (ListViewItem website_name in lstview_Blocked.Items)
                                 {
-                                    if ("www." + website_name.Text.ToString() == webname)
+                                    if ("www." + website_name.Text == webname)
                                     {
                                         MessageBox.Show("The Website '" + webname + "' will be removed from blocked list. You can block this website again in the 'block specific website' menu", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                         XmlDocument doc = new XmlDocument();
@@ -2062,7 +2030,6 @@ namespace SelraNix
                                 }
                             }
                             string str = "127.0.0.1       " + webname;
-                            string txt = null;
 
 
                             String str1;
@@ -2315,7 +2282,7 @@ namespace SelraNix
                     {
                         foreach (XmlNode n1 in node1)
                         {
-                            if (n.InnerText == n1.Attributes["CatName"].Value.ToString())
+                            if (n.InnerText == n1.Attributes["CatName"].Value)
                             {
                                 foreach (XmlNode n3 in n1)
                                 {
@@ -2328,7 +2295,7 @@ namespace SelraNix
 
 
                                         {
-                                            if (child1.InnerText.ToString() == n3.Attributes["WebName"].Value.ToString())
+                                            if (child1.InnerText == n3.Attributes["WebName"].Value)
                                             {
                                                 node5.RemoveChild(child1);
                                             }
@@ -2342,7 +2309,7 @@ namespace SelraNix
 
                                             // Allowed names are stored bare, category sites
                                             // mostly in their www form.
-                                            if (xnn.InnerText.ToString() == n3.Attributes["WebName"].Value.ToString() || "www." + xnn.InnerText.ToString() == n3.Attributes["WebName"].Value.ToString())
+                                            if (xnn.InnerText == n3.Attributes["WebName"].Value || "www." + xnn.InnerText == n3.Attributes["WebName"].Value)
                                             {
                                                 z = z - 1;
                                             }
@@ -2359,12 +2326,12 @@ namespace SelraNix
                                     // The line is written only when no allowed entry matches.
                                     if (c== 1 || node6.ChildNodes.Count == z)
                                     {
-                                        string str = "127.0.0.1       " + n3.Attributes["WebName"].Value.ToString();
+                                        string str = "127.0.0.1       " + n3.Attributes["WebName"].Value;
                                         FileStream fs = new FileStream(@"C:\WINDOWS\system32\drivers\etc\hosts", FileMode.Open, FileAccess.ReadWrite);
                                         int counter = 0;
                                         while (fs.Length > counter)
                                         {
-                                            char f = (char)fs.ReadByte();
+                                            fs.ReadByte();
                                             counter++;
                                         }
                                         counter = 0;
@@ -2374,9 +2341,7 @@ namespace SelraNix
                                             counter++;
                                         }
 
-                                        byte[] arr = null;
-
-                                        arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
+                                        byte[] arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
                                         fs.Write(arr, 0, arr.Length);
                                         fs.Flush();
                                         fs.Close();
@@ -2438,12 +2403,12 @@ namespace SelraNix
                 XmlNode node = doc.SelectSingleNode("//Root//BlockedWebsites");
                 foreach (XmlNode n in node)
                 {
-                    string str = "127.0.0.1       " + n.InnerText.ToString();
+                    string str = "127.0.0.1       " + n.InnerText;
                     FileStream fs = new FileStream(@"C:\WINDOWS\system32\drivers\etc\hosts", FileMode.Open, FileAccess.ReadWrite);
                     int counter = 0;
                     while (fs.Length > counter)
                     {
-                        char f = (char)fs.ReadByte();
+                        fs.ReadByte();
                         counter++;
                     }
                     counter = 0;
@@ -2453,9 +2418,7 @@ namespace SelraNix
                         counter++;
                     }
 
-                    byte[] arr = null;
-
-                    arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
+                    byte[] arr = System.Text.Encoding.ASCII.GetBytes(System.Environment.NewLine);
                     fs.Write(arr, 0, arr.Length);
                     fs.Flush();
                     fs.Close();
