@@ -11,7 +11,7 @@ namespace SelraNix
     /// </summary>
     public partial class Forgotpass : Form
     {
-        private readonly string enc, enc1;
+        private readonly string enc, plainCopy;
         private string answer1, answer2, password;
 
         public Forgotpass()
@@ -19,20 +19,20 @@ namespace SelraNix
             InitializeComponent();
             string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             enc = Path.Combine(path, "PMS_UT", "enc.xml");
-            enc1 = Path.Combine(path, "PMS_UT", "enc1.xml");
+            plainCopy = Path.Combine(path, "PMS_UT", "enc1.xml");
         }
 
         /// <summary>
-        /// Decrypts the users file into memory as the login does; a stale enc1 is deleted on every
-        /// path.
+        /// Decrypts the users file into memory as the login does; a stale plainCopy is deleted on
+        /// every path.
         /// </summary>
         private void Forgotpass_Load(object sender, EventArgs e)
         {
             try
             {
-                XmlDocument xmldocuement = new XmlDocument();
-                xmldocuement.Load(new MemoryStream(Utils.Decrypt(enc)));
-                XmlNode user = xmldocuement.SelectSingleNode("//Users//User");
+                XmlDocument xmldocument = new XmlDocument();
+                xmldocument.Load(new MemoryStream(Utils.Decrypt(enc)));
+                XmlNode user = xmldocument.SelectSingleNode("//Users//User");
                 lbl_Ques1.Text = user.SelectSingleNode("Question1").InnerText;
                 lbl_Ques2.Text = user.SelectSingleNode("Question2").InnerText;
                 answer1 = user.SelectSingleNode("Answer1").InnerText;
@@ -53,9 +53,9 @@ namespace SelraNix
             }
             finally
             {
-                if (File.Exists(enc1))
+                if (File.Exists(plainCopy))
                 {
-                    File.Delete(enc1);
+                    File.Delete(plainCopy);
                 }
             }
         }

@@ -13,9 +13,10 @@ namespace SelraNix
 {
     public partial class HomePage : Form
     {
-        // enc is the encrypted users file, decrypted into memory only. enc1 is where a decrypted
-        // copy used to be written; the deletes of it remove a copy an earlier version left behind.
-        string enc, enc1;
+        // enc is the encrypted users file, decrypted into memory only. plainCopy is where a
+        // decrypted copy used to be written; the deletes of it remove a copy an earlier version
+        // left behind.
+        string enc, plainCopy;
         // Progress dialogs: scanProgress for the scans and deleteProgress for deleting are made
         // once and reused, shredProgress for each shredding.
         BlockingCat scanProgress, deleteProgress, shredProgress;
@@ -29,7 +30,7 @@ namespace SelraNix
             InitializeComponent();
             string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             enc = Path.Combine(path, "PMS_UT", "enc.xml");
-            enc1 = Path.Combine(path, "PMS_UT", "enc1.xml");
+            plainCopy = Path.Combine(path, "PMS_UT", "enc1.xml");
             scanProgress = new BlockingCat("Scanning", "Files");
             deleteProgress = new BlockingCat("Deleting", "Duplicates");
         }
@@ -542,8 +543,8 @@ namespace SelraNix
 
         /// <summary>
         /// Decrypts enc into memory, loads it as XML and compares the Password text of each User
-        /// with the typed text. The first match opens the parental form modally. A stale enc1 is
-        /// deleted on every path: match, no match, and in the finally block after an exception.
+        /// with the typed text. The first match opens the parental form modally. A stale plainCopy
+        /// is deleted on every path: match, no match, and in the finally block after an exception.
         /// </summary>
         private void btn_Login_Parental_Click_2(object sender, EventArgs e)
         {
@@ -554,16 +555,16 @@ namespace SelraNix
                 //and matching master password if exists against password given in the password text box at
                 //parental control
                 string database_password;
-                XmlDocument xmldocuement;
+                XmlDocument xmldocument;
                 // Parental object for navigation to parental control user interface
                 parental parent;
                 try
                 {
-                    xmldocuement = new XmlDocument();
+                    xmldocument = new XmlDocument();
                     // Decrypted into memory only, so no plain copy of the password reaches the disk.
-                    xmldocuement.Load(new MemoryStream(Utils.Decrypt(enc)));
+                    xmldocument.Load(new MemoryStream(Utils.Decrypt(enc)));
                     // "//Users//User" matches User elements at any depth under any Users element.
-                    foreach (XmlNode xe in xmldocuement.SelectNodes("//Users//User"))
+                    foreach (XmlNode xe in xmldocument.SelectNodes("//Users//User"))
                     {
                         // SelectSingleNode returns null for a User without a Password child.
                         // InnerText then throws, and the catch shows its own message instead of
@@ -573,11 +574,11 @@ namespace SelraNix
 
                         if (database_password == txtbox_UtilitiesPassword_Parental.Text)
                         {
-                            File.Delete(enc1); 
+                            File.Delete(plainCopy); 
                             parent = new parental();
                             parent.ShowDialog();
                             txtbox_UtilitiesPassword_Parental.Text = "";
-                            // This return still runs the outer finally. enc1 is already gone
+                            // This return still runs the outer finally. plainCopy is already gone
                             // there, so File.Exists is false.
                             return;
                         }
@@ -586,7 +587,7 @@ namespace SelraNix
 
                     // Reached when no User matches, including when the file has no User nodes at
                     // all.
-                    File.Delete(enc1);
+                    File.Delete(plainCopy);
                     MessageBox.Show("Invalid Login. Please try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     txtbox_UtilitiesPassword_Parental.Text = "";
                 }
@@ -608,9 +609,9 @@ namespace SelraNix
             finally
             {
                 // Covers the exception path, where the deletes inside the try were skipped.
-                if (File.Exists(enc1))
+                if (File.Exists(plainCopy))
                 {
-                    File.Delete(enc1);
+                    File.Delete(plainCopy);
                 }
             }
         } 
@@ -633,8 +634,8 @@ namespace SelraNix
            
             // Show is not modal, so this handler returns at once. The login fields switch on the
             // next Activated event of this form.
-            userreg uss = new userreg();
-            uss.Show();
+            userreg registration = new userreg();
+            registration.Show();
         }
         
         //Setting the default login button while the password textbox has focus.
@@ -656,15 +657,15 @@ namespace SelraNix
             try
             {
                 string database_password;
-                XmlDocument xmldocuement;
+                XmlDocument xmldocument;
                 Forgotpass oForgotpass;
                 try
                 {
-                    xmldocuement = new XmlDocument();
+                    xmldocument = new XmlDocument();
                     // Decrypted into memory only, so no plain copy stays on disk while Forgotpass
                     // is open.
-                    xmldocuement.Load(new MemoryStream(Utils.Decrypt(enc)));
-                    foreach (XmlNode xe in xmldocuement.SelectNodes("//Users//User"))
+                    xmldocument.Load(new MemoryStream(Utils.Decrypt(enc)));
+                    foreach (XmlNode xe in xmldocument.SelectNodes("//Users//User"))
                     {
                         // Throws if the first User has no Password child. In that case the catch
                         // logs it and Forgotpass is not opened.
@@ -672,10 +673,10 @@ namespace SelraNix
                         oForgotpass = new Forgotpass();
                         oForgotpass.ShowDialog();
                         // Returning here still runs the outer finally, which deletes a stale
-                        // enc1.
+                        // plainCopy.
                         return;
                     }
-                    File.Delete(enc1);
+                    File.Delete(plainCopy);
                 }
                 catch (Exception ex)
                 {
@@ -693,11 +694,11 @@ namespace SelraNix
             }
             finally
             {
-                // Deletes enc1 on the return and exception paths, which both skip the delete
+                // Deletes plainCopy on the return and exception paths, which both skip the delete
                 // above.
-                if (File.Exists(enc1))
+                if (File.Exists(plainCopy))
                 {
-                    File.Delete(enc1);
+                    File.Delete(plainCopy);
                 }
             }
             
@@ -721,9 +722,9 @@ namespace SelraNix
                 // System drive root from the system directory, e.g. C:\Windows\System32 gives C:\,
                 // and these paths become C:\Windows, C:\Program Files and C:\Program Files (x86).
                 string pathRoot = Path.GetPathRoot(System.Environment.SystemDirectory + Path.DirectorySeparatorChar);   // getting root path of the system directory
-                string filename = Path.Combine(pathRoot, "Windows");                // configuring the path with other system generated path
-                string filename2 = Path.Combine(pathRoot, "Program Files");
-                string filename3 = Path.Combine(pathRoot, "Program Files (x86)");
+                string windowsFolder = Path.Combine(pathRoot, "Windows");                // configuring the path with other system generated path
+                string programFiles = Path.Combine(pathRoot, "Program Files");
+                string programFilesX86 = Path.Combine(pathRoot, "Program Files (x86)");
 
                 // While a scan is still running, a second click returns with no message, because
                 // calling RunWorkerAsync on a busy BackgroundWorker throws
@@ -755,7 +756,7 @@ namespace SelraNix
                 {//if nothing is selected
                     MessageBox.Show("Please check at least one checkbox in order to proceed.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning); // show not performed message
                 }
-                else if (txtbox_path_DupliFileFinder.Text == filename || txtbox_path_DupliFileFinder.Text == filename2 || txtbox_path_DupliFileFinder.Text == filename3)
+                else if (txtbox_path_DupliFileFinder.Text == windowsFolder || txtbox_path_DupliFileFinder.Text == programFiles || txtbox_path_DupliFileFinder.Text == programFilesX86)
                 {// if the path is obviously any above then show message
                     MessageBox.Show("You can't scan the selected path because finding and removing duplicates in such location(s) may lead to a system crash. Select any other path to find duplicates.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop); 
                 }

@@ -7,7 +7,7 @@ namespace SelraNix
 {
     public partial class userreg : Form
     {
-        private readonly string path, enc, xyz, direx;
+        private readonly string path, enc, plainCopy, dataFolder;
 
         public userreg()
             
@@ -17,8 +17,8 @@ namespace SelraNix
                 InitializeComponent();
                 path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
                 enc = Path.Combine(path, "PMS_UT", "enc.xml");
-                xyz = System.IO.Path.Combine(path, "PMS_UT", "xyz.xml");
-                direx = Path.Combine(path, "PMS_UT");
+                plainCopy = System.IO.Path.Combine(path, "PMS_UT", "xyz.xml");
+                dataFolder = Path.Combine(path, "PMS_UT");
             }
             catch (Exception ob)
             {
@@ -69,9 +69,9 @@ namespace SelraNix
                             {
                                 XDocument xdoc = new XDocument(new XElement("Users"));
 
-                                if (!Directory.Exists(direx))
+                                if (!Directory.Exists(dataFolder))
                                 {
-                                    Directory.CreateDirectory(direx);
+                                    Directory.CreateDirectory(dataFolder);
                                 }
 
                                 xdoc = new XDocument();
@@ -94,19 +94,18 @@ namespace SelraNix
                                     xdoc.Add(node);
                                 }
 
-                                XElement xe = xdoc.Element("Users");
                                 Close();
 
                                 // The users file is encrypted from memory, so the password and
-                                // the answers never reach the disk in plain text. xyz is only
-                                // deleted, in case an earlier version left a plain copy there.
+                                // the answers never reach the disk in plain text. plainCopy is
+                                // only deleted, in case an earlier version left one there.
                                 MemoryStream plain = new MemoryStream();
                                 StreamWriter sw = new StreamWriter(plain);
                                 xdoc.Save(sw);
 
                                 sw.Close();
                                 Utils.Encrypt(plain.ToArray(), enc);
-                                File.Delete(xyz);
+                                File.Delete(plainCopy);
 
                                 MessageBox.Show("User registration successful.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
