@@ -17,10 +17,10 @@ namespace SelraNix
         /// matching file, holding its hash. Files are gathered per subdirectory, so files lying
         /// directly in the starting folder are not read by this method.
         /// </summary>
-        void recursion(string filenametextbox, string[] filters)
+        void recursion(string folderPath, string[] filters)
         {
             try {
-				var recursion_Dir = new System.IO.DirectoryInfo(filenametextbox);
+				var recursion_Dir = new System.IO.DirectoryInfo(folderPath);
 				var recursion_Dir_Subdirectories = recursion_Dir.GetDirectories();
 				// Root of the system drive, e.g. "C:\", so only the three folders at that root are
 				// skipped and folders with the same names elsewhere are scanned.

@@ -140,7 +140,7 @@ namespace SelraNix
                     {
                         // The file is opened read-only. A missing, locked or denied file throws
                         // here, and the outer catch logs it and moves on to the next file.
-                        using (FileStream file1 = new FileStream(file.FullName, FileMode.Open, FileAccess.Read))
+                        using (FileStream fileStream = new FileStream(file.FullName, FileMode.Open, FileAccess.Read))
                         {
                             try
                             {
@@ -148,7 +148,7 @@ namespace SelraNix
                                 // gives equal hash text. With no name, Create returns the
                                 // framework default, which is SHA1 on .NET Framework.
                                 var hashAlgorithm = HashAlgorithm.Create();
-                                var hashBytes = hashAlgorithm.ComputeHash(file1);
+                                var hashBytes = hashAlgorithm.ComputeHash(fileStream);
                                 hashAlgorithm.Dispose();
                                 // Hash bytes become dash-separated uppercase hex pairs, for
                                 // example bytes 0x1A, 0x2B give "1A-2B".
@@ -189,7 +189,7 @@ namespace SelraNix
                             }
                             finally
                             {
-                                file1.Close();
+                                fileStream.Close();
                             }
                         }
                     }
@@ -424,7 +424,7 @@ namespace SelraNix
                         break;
                     }
                     {
-                        DirectoryInfo folderOnC = new DirectoryInfo(drivename);
+                        DirectoryInfo driveRoot = new DirectoryInfo(drivename);
                         IEnumerable<FileInfo> files = Enumerable.Empty<FileInfo>();
                         // Utils.filters is emptied for each drive, so each drive's patterns are
                         // written once from the start and the array does not fill up.
@@ -443,7 +443,7 @@ namespace SelraNix
                             Array.Copy(Utils.img_filters, 0, Utils.filters, n, Utils.img_filters.Length);
                             foreach (var arg in Utils.img_filters)
                             {
-                                if (arg != null) files = files.Concat(folderOnC.GetFiles(arg));
+                                if (arg != null) files = files.Concat(driveRoot.GetFiles(arg));
 
                             }
                         }
@@ -461,7 +461,7 @@ namespace SelraNix
                             Array.Copy(Utils.audio_filters, 0, Utils.filters, n, Utils.audio_filters.Length);
                             foreach (var arg in Utils.audio_filters)
                             {
-                                if (arg != null) files = files.Concat(folderOnC.GetFiles(arg));
+                                if (arg != null) files = files.Concat(driveRoot.GetFiles(arg));
 
                             }
                         }
@@ -479,7 +479,7 @@ namespace SelraNix
                             Array.Copy(Utils.vid_filters, 0, Utils.filters, n, Utils.vid_filters.Length);
                             foreach (var arg in Utils.vid_filters)
                             {
-                                if (arg != null) files = files.Concat(folderOnC.GetFiles(arg));
+                                if (arg != null) files = files.Concat(driveRoot.GetFiles(arg));
 
                             }
                         }
@@ -497,7 +497,7 @@ namespace SelraNix
                             Array.Copy(Utils.doc_filters, 0, Utils.filters, n, Utils.doc_filters.Length);
                             foreach (var arg in Utils.doc_filters)
                             {
-                                if (arg != null) files = files.Concat(folderOnC.GetFiles(arg));
+                                if (arg != null) files = files.Concat(driveRoot.GetFiles(arg));
 
                             }
                         }
@@ -515,12 +515,12 @@ namespace SelraNix
                             Array.Copy(Utils.archieve_filters, 0, Utils.filters, n, Utils.archieve_filters.Length);
                             foreach (var arg in Utils.archieve_filters)
                             {
-                                if (arg != null) files = files.Concat(folderOnC.GetFiles(arg));
+                                if (arg != null) files = files.Concat(driveRoot.GetFiles(arg));
 
                             }
                         }
 
-                        DirectoryInfo[] subDirs = folderOnC.GetDirectories();
+                        DirectoryInfo[] subDirs = driveRoot.GetDirectories();
 
 
                         foreach (FileInfo file in files)
