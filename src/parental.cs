@@ -158,19 +158,19 @@ namespace SelraNix
                 txtbox_Blocked.Text = txtbox_Blocked.Text.ToLower();
                 // Blocking is refused while chrome, firefox or iexplore runs. Process names are
                 // given without the .exe extension.
-                Process[] pname1 = Process.GetProcessesByName("chrome");
-                Process[] pname = Process.GetProcessesByName("firefox");
-                Process[] pn2 = Process.GetProcessesByName("iexplore");
+                Process[] chrome = Process.GetProcessesByName("chrome");
+                Process[] firefox = Process.GetProcessesByName("firefox");
+                Process[] iexplore = Process.GetProcessesByName("iexplore");
 
-                if (pname1.Length != 0)
+                if (chrome.Length != 0)
                 {
                     MessageBox.Show("Close all browsers first, Chrome is running!", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
-                else if (pname.Length != 0)
+                else if (firefox.Length != 0)
                 {
                     MessageBox.Show("Close all browsers first, Firefox is running!", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
-                else if (pn2.Length != 0)
+                else if (iexplore.Length != 0)
                 {
                     MessageBox.Show("Close all browsers first, Internet Explorer is running!", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
@@ -405,19 +405,19 @@ namespace SelraNix
             DialogResult dr = MessageBox.Show("Are you sure you want to unblock all the blocked websites. Doing this will factory reset your parental control module.", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
             if (dr == DialogResult.Yes)
             {
-                Process[] pname1 = Process.GetProcessesByName("chrome");
-                Process[] pname = Process.GetProcessesByName("firefox");
-                Process[] pn2 = Process.GetProcessesByName("iexplore");
+                Process[] chrome = Process.GetProcessesByName("chrome");
+                Process[] firefox = Process.GetProcessesByName("firefox");
+                Process[] iexplore = Process.GetProcessesByName("iexplore");
 
-                if (pname1.Length != 0)
+                if (chrome.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
-                else if (pname.Length != 0)
+                else if (firefox.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
-                else if (pn2.Length != 0)
+                else if (iexplore.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
@@ -498,19 +498,19 @@ namespace SelraNix
             }
             else if (lstview_Blocked.SelectedItems.Count > 0)
             {
-                Process[] pname1 = Process.GetProcessesByName("chrome");
-                Process[] pname = Process.GetProcessesByName("firefox");
-                Process[] pn2 = Process.GetProcessesByName("iexplore");
+                Process[] chrome = Process.GetProcessesByName("chrome");
+                Process[] firefox = Process.GetProcessesByName("firefox");
+                Process[] iexplore = Process.GetProcessesByName("iexplore");
 
-                if (pname1.Length != 0)
+                if (chrome.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
-                else if (pname.Length != 0)
+                else if (firefox.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
-                else if (pn2.Length != 0)
+                else if (iexplore.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
@@ -677,23 +677,23 @@ namespace SelraNix
 
                                     // Updating rewrites hosts, so while a browser runs it is
                                     // refused and the window closes.
-                                    Process[] pname1 = Process.GetProcessesByName("chrome");
-                                    Process[] pname = Process.GetProcessesByName("firefox");
-                                    Process[] pn2 = Process.GetProcessesByName("iexplore");
+                                    Process[] chrome = Process.GetProcessesByName("chrome");
+                                    Process[] firefox = Process.GetProcessesByName("firefox");
+                                    Process[] iexplore = Process.GetProcessesByName("iexplore");
 
-                                    if (pname1.Length != 0)
+                                    if (chrome.Length != 0)
                                     {
                                         MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                                         this.Close();
                                         return;
                                     }
-                                    else if (pname.Length != 0)
+                                    else if (firefox.Length != 0)
                                     {
                                         MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                                         this.Close();
                                         return;
                                     }
-                                    else if (pn2.Length != 0)
+                                    else if (iexplore.Length != 0)
                                     {
                                         MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                                         this.Close();
@@ -794,19 +794,19 @@ namespace SelraNix
                     txtbox_Allowed.Text = txtbox_Allowed.Text.ToLower();
                     string websitename = txtbox_Allowed.Text;
                     string websitenamewww = "www." + txtbox_Allowed.Text;
-                    Process[] pname1 = Process.GetProcessesByName("chrome");
-                    Process[] pname = Process.GetProcessesByName("firefox");
-                    Process[] pn2 = Process.GetProcessesByName("iexplore");
+                    Process[] chrome = Process.GetProcessesByName("chrome");
+                    Process[] firefox = Process.GetProcessesByName("firefox");
+                    Process[] iexplore = Process.GetProcessesByName("iexplore");
 
-                    if (pname1.Length != 0)
+                    if (chrome.Length != 0)
                     {
                         MessageBox.Show("Please close all the open browsers and try again.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
-                    else if (pname.Length != 0)
+                    else if (firefox.Length != 0)
                     {
                         MessageBox.Show("Please close all the open browsers and try again.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
-                    else if (pn2.Length != 0)
+                    else if (iexplore.Length != 0)
                     {
                         MessageBox.Show("Please close all the open browsers and try again.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -1354,21 +1354,21 @@ namespace SelraNix
         private int scanhostforredundancy(string webname)
         {
             int result = 0;
-            Process[] pname1 = Process.GetProcessesByName("chrome");
-            Process[] pname = Process.GetProcessesByName("firefox");
-            Process[] pn2 = Process.GetProcessesByName("iexplore");
+            Process[] chrome = Process.GetProcessesByName("chrome");
+            Process[] firefox = Process.GetProcessesByName("firefox");
+            Process[] iexplore = Process.GetProcessesByName("iexplore");
 
-            if (pname1.Length != 0)
+            if (chrome.Length != 0)
             {
                 MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return 0;
             }
-            else if (pname.Length != 0)
+            else if (firefox.Length != 0)
             {
                 MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return 0;
             }
-            else if (pn2.Length != 0)
+            else if (iexplore.Length != 0)
             {
                 MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return 0;
@@ -1430,19 +1430,19 @@ namespace SelraNix
             }
             else
             {
-                Process[] pname1 = Process.GetProcessesByName("chrome");
-                Process[] pname = Process.GetProcessesByName("firefox");
-                Process[] pn2 = Process.GetProcessesByName("iexplore");
+                Process[] chrome = Process.GetProcessesByName("chrome");
+                Process[] firefox = Process.GetProcessesByName("firefox");
+                Process[] iexplore = Process.GetProcessesByName("iexplore");
 
-                if (pname1.Length != 0)
+                if (chrome.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
-                else if (pname.Length != 0)
+                else if (firefox.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
-                else if (pn2.Length != 0)
+                else if (iexplore.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
@@ -1602,22 +1602,22 @@ namespace SelraNix
             }
             else if (Convert.ToBoolean(datagrid_Category.Rows[x].Cells[1].Value) == true)
             {
-                Process[] pname1 = Process.GetProcessesByName("chrome");
-                Process[] pname = Process.GetProcessesByName("firefox");
-                Process[] pn2 = Process.GetProcessesByName("iexplore");
+                Process[] chrome = Process.GetProcessesByName("chrome");
+                Process[] firefox = Process.GetProcessesByName("firefox");
+                Process[] iexplore = Process.GetProcessesByName("iexplore");
 
-                if (pname1.Length != 0)
+                if (chrome.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     // A running browser closes this whole window, not just the action.
                     this.Close(); return;
                 }
-                else if (pname.Length != 0)
+                else if (firefox.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     this.Close(); return;
                 }
-                else if (pn2.Length != 0)
+                else if (iexplore.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     this.Close(); return;
@@ -1938,21 +1938,21 @@ namespace SelraNix
             // exception ends the run and is reported only when online.
             try
             {
-                Process[] pname1 = Process.GetProcessesByName("chrome");
-                Process[] pname = Process.GetProcessesByName("firefox");
-                Process[] pn2 = Process.GetProcessesByName("iexplore");
+                Process[] chrome = Process.GetProcessesByName("chrome");
+                Process[] firefox = Process.GetProcessesByName("firefox");
+                Process[] iexplore = Process.GetProcessesByName("iexplore");
 
-                if (pname1.Length != 0)
+                if (chrome.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;
                 }
-                else if (pname.Length != 0)
+                else if (firefox.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;
                 }
-                else if (pn2.Length != 0)
+                else if (iexplore.Length != 0)
                 {
                     MessageBox.Show("Please close all the open browsers and try again.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;
