@@ -8,8 +8,6 @@ using System.Linq;
 using System.Net.Sockets;
 namespace SelraNix
 {
-    using System;
-
     public partial class HomePage : Form
     {
         /// <summary>

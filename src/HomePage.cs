@@ -259,7 +259,7 @@ namespace SelraNix
         /// Hides only the new-user link. HomePage_Activated sets it again from File.Exists(enc) the
         /// next time this form is activated.
         /// </summary>
-        public void LinkLabel1visible() //for hiding new user link label
+        public void HideNewUserLink() //for hiding new user link label
         {
             linklbl_NewUser_PasswordMgr.Visible = false;
         }

@@ -1636,7 +1636,7 @@ namespace SelraNix
 
         }
 
-        private void updatelistview2()
+        private void updatelistviews()
         {
             XmlDocument doc = new XmlDocument();
             doc.Load(ParC);
@@ -1926,7 +1926,7 @@ namespace SelraNix
             // specific entries.
             lstview_Blocked.Items.Clear();
             lstview_AllowedWebsites.Items.Clear();
-            updatelistview2();
+            updatelistviews();
         }
 
         //UNBLOCK
