@@ -21,10 +21,6 @@ namespace SelraNix.Tests
         private static void Type(parental window, int tab, string box, string text, string button)
         {
             Ui.Get<TabControl>(window, "tabcontrol_ParentalControl").SelectedIndex = tab;
-            // The text boxes' Enter handlers use Form.ActiveForm, which is null until the window
-            // manager has given the window focus back after a message box.
-            window.Activate();
-            Ui.WaitFor(() => Form.ActiveForm == window, 10);
             Ui.Get<TextBox>(window, box).Text = text;
             Ui.Click(window, button);
         }
