@@ -222,12 +222,12 @@ namespace SelraNix
         {
             // While the password box has focus, pressing Enter clicks
             // btn_UtilitesPass_PasswordMgr. Leave clears it so Enter elsewhere triggers nothing.
-            System.Windows.Forms.Form.ActiveForm.AcceptButton = btn_UtilitesPass_PasswordMgr;
+            this.AcceptButton = btn_UtilitesPass_PasswordMgr;
         }
 
         private void txtbox_UtilitesPassword_PasswordMgr_Leave(object sender, EventArgs e)
         {
-            System.Windows.Forms.Form.ActiveForm.AcceptButton = null;
+            this.AcceptButton = null;
         }
 
         private void bgworker_Shredding_DoWork(object sender, DoWorkEventArgs e)
@@ -643,12 +643,12 @@ namespace SelraNix
         {
             // Same pattern as the password manager box: Enter submits the parental login only
             // while this box has focus.
-            System.Windows.Forms.Form.ActiveForm.AcceptButton = btn_Login_Parental;
+            this.AcceptButton = btn_Login_Parental;
         }
          
         private void txtbox_UtilitiesPassword_Parental_Leave(object sender, EventArgs e)
         {
-            System.Windows.Forms.Form.ActiveForm.AcceptButton = null;
+            this.AcceptButton = null;
         }
 
         //Link Label to open the forgot password window

@@ -82,7 +82,7 @@ namespace SelraNix
             }
             // While the box has focus, the Enter key presses btn_Block. Leave sets AcceptButton
             // back to null, so Enter elsewhere presses nothing.
-            Form.ActiveForm.AcceptButton = btn_Block;
+            this.AcceptButton = btn_Block;
         }
 
         private void txtbox_Blocked_Leave(object sender, EventArgs e)
@@ -96,7 +96,7 @@ namespace SelraNix
             {
 
             }
-            Form.ActiveForm.AcceptButton = null;
+            this.AcceptButton = null;
         }
 
         private void btn_Block_MouseEnter(object sender, EventArgs e)
@@ -1153,7 +1153,7 @@ namespace SelraNix
                 txtbox_Allowed.Text = "";
                 txtbox_Allowed.Font = new System.Drawing.Font("Segoe UI", 9F);
             }
-            Form.ActiveForm.AcceptButton = btn_Allow;
+            this.AcceptButton = btn_Allow;
 
         }
 
@@ -1168,7 +1168,7 @@ namespace SelraNix
             {
 
             }
-            Form.ActiveForm.AcceptButton = null;
+            this.AcceptButton = null;
         }
 
         private void button6_MouseEnter(object sender, EventArgs e)
