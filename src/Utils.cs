@@ -123,21 +123,31 @@ namespace SelraNix
         }
 
         /// <summary>
-        /// Downloads the server information to PMS_UT\s_inf.xml. A failure is swallowed: the
-        /// callers look for the file afterwards.
+        /// Downloads the server information and keeps it only encrypted, as PMS_UT\E_s_inf.xml,
+        /// where Database_update reads it. A failure is swallowed: the callers look for the file
+        /// afterwards.
         /// </summary>
         public static void Download_File_S_Path()
         {
+            string plain = Path.Combine(path, "PMS_UT", "s_inf.xml");
             try
             {
                 Directory.CreateDirectory(Path.Combine(path, "PMS_UT"));
                 using (WebClient client = new WebClient())
                 {
-                    client.DownloadFile(new Uri(new Uri(Properties.Settings.Default.UpdateServer), "s_inf.xml"), Path.Combine(path, "PMS_UT", "s_inf.xml"));
+                    client.DownloadFile(new Uri(new Uri(Properties.Settings.Default.UpdateServer), "s_inf.xml"), plain);
                 }
+                EncryptFile(plain, Path.Combine(path, "PMS_UT", "E_s_inf.xml"));
             }
             catch
             {
+            }
+            finally
+            {
+                if (File.Exists(plain))
+                {
+                    File.Delete(plain);
+                }
             }
         }
 

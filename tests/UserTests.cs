@@ -135,14 +135,15 @@ namespace SelraNix.Tests
 
         /// <summary>
         /// A damaged users file makes the login fail; the error goes to the SQL stand-in's error log
-        /// and to the local log, once the server information has been downloaded.
+        /// and to the local log, the server information being downloaded on the first failed
+        /// attempt, before the parental window was ever opened.
         /// </summary>
         [Fact]
         public void CaughtErrorsReachTheDatabaseErrorLogAndTheLocalLog()
         {
             Ui.Run(ui =>
             {
-                ui.Parental().Close();
+                Directory.CreateDirectory(ui.Data);
                 File.WriteAllBytes(Path.Combine(ui.Data, "enc.xml"), new byte[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16 });
                 HomePage home = ParentalPanel(ui);
                 Ui.Get<TextBox>(home, "txtbox_UtilitiesPassword_Parental").Text = "s3cret";
@@ -159,6 +160,8 @@ namespace SelraNix.Tests
                 Assert.Contains("CryptographicException", sent);
                 Assert.Contains("btn_Login_Parental_Click_2", File.ReadAllText(Path.Combine(ui.Data, "ErrorLog.txt")));
                 Assert.DoesNotContain("Invalid Login. Please try again.", ui.Messages);
+                Assert.DoesNotContain("Please try after sometime", ui.Messages);
+                Assert.False(File.Exists(Path.Combine(ui.Data, "s_inf.xml")));
             });
         }
     }
