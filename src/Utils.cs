@@ -129,26 +129,7 @@ namespace SelraNix
         /// </summary>
         public static void Download_File_S_Path()
         {
-            string plain = Path.Combine(path, "PMS_UT", "s_inf.xml");
-            try
-            {
-                Directory.CreateDirectory(Path.Combine(path, "PMS_UT"));
-                using (WebClient client = new WebClient())
-                {
-                    client.DownloadFile(new Uri(new Uri(Properties.Settings.Default.UpdateServer), "s_inf.xml"), plain);
-                }
-                EncryptFile(plain, Path.Combine(path, "PMS_UT", "E_s_inf.xml"));
-            }
-            catch
-            {
-            }
-            finally
-            {
-                if (File.Exists(plain))
-                {
-                    File.Delete(plain);
-                }
-            }
+            DownloadEncrypted("s_inf.xml", "E_s_inf.xml");
         }
 
         /// <summary>
@@ -156,15 +137,24 @@ namespace SelraNix
         /// </summary>
         public static bool Download_File()
         {
-            string plain = Path.Combine(path, "PMS_UT", "CatM.xml");
+            return DownloadEncrypted("CatM.xml", "ECatM.xml");
+        }
+
+        /// <summary>
+        /// Downloads name from the update server into PMS_UT, encrypts it into encryptedName and
+        /// deletes the plain download, also after a failure.
+        /// </summary>
+        private static bool DownloadEncrypted(string name, string encryptedName)
+        {
+            string plain = Path.Combine(path, "PMS_UT", name);
             try
             {
                 Directory.CreateDirectory(Path.Combine(path, "PMS_UT"));
                 using (WebClient client = new WebClient())
                 {
-                    client.DownloadFile(new Uri(new Uri(Properties.Settings.Default.UpdateServer), "CatM.xml"), plain);
+                    client.DownloadFile(new Uri(new Uri(Properties.Settings.Default.UpdateServer), name), plain);
                 }
-                EncryptFile(plain, Path.Combine(path, "PMS_UT", "ECatM.xml"));
+                EncryptFile(plain, Path.Combine(path, "PMS_UT", encryptedName));
                 return true;
             }
             catch
